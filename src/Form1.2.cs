@@ -6,7 +6,6 @@ using RicherTextBoxNamespace;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
-using System.Printing;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Net;
@@ -33,6 +32,14 @@ namespace Dalmetra
         public List<int> nos2 = new List<int>();
         public List<int> nos3 = new List<int>();
         public List<int> nos4 = new List<int>();
+        public int[] n1;
+        public int[] n2;
+        public int[] n3;
+        public int[] n4;
+        public List<int> x1;
+        public List<int> x2;
+        public List<int> x3;
+        public List<int> x4;
 
 
 
@@ -404,6 +411,73 @@ namespace Dalmetra
                 }
             }
         }
+
+        /// <summary>
+        /// Closes the splash and locks the program behind the licence panel until a serial key is
+        /// accepted by the licence server.
+        /// </summary>
+        private void login()
+        {
+            form2.Close();
+            licencepanel.BringToFront();
+            tabControl1.Enabled = false;
+        }
+
+        /// <summary>
+        /// Closes the splash and asks the licence server to confirm the stored serial key for this
+        /// device; a key it does not accept sends the user back to login().
+        /// </summary>
+        private void verify()
+        {
+            form2.Close();
+            if (activate(key))
+            {
+                licencepanel.SendToBack();
+                tabControl1.Enabled = true;
+            }
+            else
+            {
+                login();
+            }
+        }
+
+        /// <summary>
+        /// Sends the serial key with deviceid and osname to the licence server. Only the answer
+        /// "accepted" counts; any other answer, an error status or an unreachable server is a
+        /// refusal.
+        /// </summary>
+        private bool activate(string serialkey)
+        {
+            var values = new System.Collections.Specialized.NameValueCollection();
+            values.Add("serialkey", serialkey);
+            values.Add("deviceid", deviceid);
+            values.Add("osname", osname);
+            try
+            {
+                return Encoding.UTF8.GetString(client.UploadValues(Settings.Default["licenceserver"].ToString(), values)) == "accepted";
+            }
+            catch (WebException)
+            {
+                return false;
+            }
+        }
+
+        private void activatebtn_Click(object sender, EventArgs e)
+        {
+            if (!activate(serialkeytxt.Text))
+            {
+                MessageBox.Show("!مفتاح التفعيل غير صحيح", "", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            key = serialkeytxt.Text;
+            uid = Encrypt(deviceid + Resources.hashkey, true);
+            Settings.Default["serialkey"] = key;
+            Settings.Default["uid"] = uid;
+            Settings.Default.Save();
+            licencepanel.SendToBack();
+            tabControl1.Enabled = true;
+        }
+
       public static string Encrypt(string toEncrypt, bool useHashing)
         {
             byte[] keyArray;

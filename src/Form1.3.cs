@@ -154,12 +154,19 @@ namespace Dalmetra
                 }
 
                 // A test day earlier than the birth day means the current month is not complete,
-                // so one month is removed. This can drive monthtxt below its minimum when months
-                // is already 0, in which case the setter throws and the catch leaves the remaining
-                // fields as they were.
+                // so one month is removed. When months is already 0 a year is borrowed instead:
+                // years minus 1 and 11 months.
                 if (Convert.ToInt32(comboBox12.SelectedItem) < Convert.ToInt32(comboBox11.SelectedItem))
                 {
-                    monthtxt.Value = monthtxt.Value - 1;
+                    if (monthtxt.Value == 0)
+                    {
+                        yeartxt.Value = yeartxt.Value - 1;
+                        monthtxt.Value = 11;
+                    }
+                    else
+                    {
+                        monthtxt.Value = monthtxt.Value - 1;
+                    }
                 }
 
                 if (Convert.ToInt32(comboBox12.SelectedItem) < Convert.ToInt32(comboBox11.SelectedItem))

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using Microsoft.VisualBasic.PowerPacks.Printing;
 using System.Linq;
 using System.Linq.Expressions;
 using Newtonsoft.Json.Linq;

@@ -10,7 +10,6 @@ using Microsoft.VisualBasic.PowerPacks;
 using System.Windows.Forms.DataVisualization;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Security.Cryptography;
-using RicherTextBoxSystem;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 

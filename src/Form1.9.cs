@@ -96,9 +96,9 @@ namespace Dalmetra
                     try
                     {
                         // The button's Tag holds the whole record as one '/'-separated string.
-                        // Fields 0 to 3 and 13 are bracketed lists, fields 4 to 9 are combo texts,
-                        // 10 and 11 are age years and months, and 14 to 20 are personal and
-                        // examiner details.
+                        // Fields 0 to 3 and 13 are bracketed lists, fields 4 to 9 are the test and
+                        // birth dates (year, month, day each), 10 to 12 are age years, months and
+                        // days, and 14 to 20 are personal and examiner details.
                         sums = buttonclick.Tag.ToString().Split('/');
                     }
                     catch (Exception ex)
@@ -159,7 +159,7 @@ namespace Dalmetra
                     try
                     {
                         // Field 13 holds the second set of scaled scores. Fields 10 to 12 are read
-                        // elsewhere in this method or not at all.
+                        // further down.
                         scalesr = sums[13].Substring(1, sums[13].Length - 2).Split(',');
                     }
                     catch (Exception ex)
@@ -182,12 +182,12 @@ namespace Dalmetra
                     examined_nametxt.Text = sums[14].ToString();
                     examined_jobtxt.Text = sums[15].ToString();
                     examined_phonetxt.Text = sums[16].ToString();
-                    comboBox11.Text = sums[4].ToString();
-                    comboBox7.Text = sums[5].ToString();
-                    comboBox8.Text = sums[6].ToString();
-                    comboBox12.Text = sums[7].ToString();
-                    comboBox10.Text = sums[8].ToString();
-                    comboBox9.Text = sums[9].ToString();
+                    comboBox9.Text = sums[4].ToString();
+                    comboBox10.Text = sums[5].ToString();
+                    comboBox12.Text = sums[6].ToString();
+                    comboBox8.Text = sums[7].ToString();
+                    comboBox7.Text = sums[8].ToString();
+                    comboBox11.Text = sums[9].ToString();
                     examined_schooltxt.Text = sums[17].ToString();
                     examined_classtxt.Text = sums[18].ToString();
                     examiner_nametxt.Text = sums[19].ToString();
@@ -196,6 +196,7 @@ namespace Dalmetra
                     // throws if the value lies outside its Minimum..Maximum range.
                     yeartxt.Value = Convert.ToInt32(sums[10]);
                     monthtxt.Value = Convert.ToInt32(sums[11]);
+                    daytxt.Value = Convert.ToInt32(sums[12]);
 
                     years = (int)yeartxt.Value;
                     months = (int)monthtxt.Value;
@@ -1988,11 +1989,12 @@ namespace Dalmetra
                             MessageBox.Show(ex.Message);
                         }
                     }
-                    // The note is stored as n<row>.rtf under the user app-data folder and is keyed
-                    // by grid row index.
+                    // The note is stored as n<ID>.rtf under the user app-data folder, keyed by the
+                    // name of the stored record at this row, in the order Refreshdata lists them.
+                    string recordID = (JObject.Parse(Properties.Settings.Default["examined"].ToString())["examined"] as JObject).Properties().ElementAt(buttonclick.RowIndex).Name;
                     try
                     {
-                        (richerTextBox1.Controls[0] as RichTextBox).LoadFile(Application.UserAppDataPath + "/n" + buttonclick.RowIndex.ToString() + ".rtf", RichTextBoxStreamType.RichText);
+                        (richerTextBox1.Controls[0] as RichTextBox).LoadFile(Application.UserAppDataPath + "/n" + recordID + ".rtf", RichTextBoxStreamType.RichText);
                     }
                     catch (Exception ex)
                     {
@@ -2001,7 +2003,7 @@ namespace Dalmetra
                     }
                     try
                     {
-                        (richerTextBox2.Controls[0] as RichTextBox).LoadFile(Application.UserAppDataPath + "/r" + buttonclick.RowIndex.ToString() + ".rtf", RichTextBoxStreamType.RichText);
+                        (richerTextBox2.Controls[0] as RichTextBox).LoadFile(Application.UserAppDataPath + "/r" + recordID + ".rtf", RichTextBoxStreamType.RichText);
                     }
                     catch (Exception ex)
                     {
@@ -2029,8 +2031,6 @@ namespace Dalmetra
                 // screen.
                 savebtn.Visible = false;
                 label391.Text = examined_nametxt.Text;
-                // The day value is not read from the record, so it shows whatever daytxt already
-                // holds.
                 label393.Text = yeartxt.Value.ToString() + " سنة" + " / " + monthtxt.Value.ToString() + " شهر" + " / " + daytxt.Value.ToString() + " يوم";
                 label748.Text = comboBox11.Text + " / " + comboBox7.Text + " / " + comboBox8.Text;
                 label750.Text = comboBox12.Text + " / " + comboBox10.Text + " / " + comboBox9.Text;
@@ -2043,6 +2043,15 @@ namespace Dalmetra
                 tableLayoutPanel15.BringToFront();
                 tabControl1.SelectTab(2);
             }
+        }
+
+        /// <summary>
+        /// Returns the number held in a stored list item such as "\"12.5\"" or "\r\n  \"7\"".
+        /// Text without a number throws, which the callers catch.
+        /// </summary>
+        private decimal ExtractDecimalFromString(string text)
+        {
+            return decimal.Parse(Regex.Match(text, @"\d+(\.\d+)?").Value, System.Globalization.CultureInfo.InvariantCulture);
         }
     }
 }

@@ -270,4 +270,15 @@ namespace Dalmetra
       this.mychart.Series[0].Points[4].AxisLabel = this.FSIQ.ToString();
     }
   }
+
+  static class Program
+  {
+    [STAThread]
+    static void Main()
+    {
+      Application.EnableVisualStyles();
+      Application.SetCompatibleTextRenderingDefault(false);
+      Application.Run(new Form1());
+    }
+  }
 }
