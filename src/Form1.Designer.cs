@@ -28,8 +28,8 @@ namespace Dalmetra
         /// </summary>
         private void InitializeComponent()
         {
-            System.Windows.Forms.DataVisualization.Charting.Series series1 = new System.Windows.Forms.DataVisualization.Charting.Series();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataVisualization.Charting.Series series1 = new System.Windows.Forms.DataVisualization.Charting.Series();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.usbpanel = new System.Windows.Forms.Panel();
             this.label1 = new System.Windows.Forms.Label();
@@ -1849,13 +1849,13 @@ namespace Dalmetra
             {
                 for (int column = 0; column < 16; column++)
                 {
-                    this.tableLayoutPanel4.Controls.Add(new System.Windows.Forms.Label { BackColor = System.Drawing.Color.Transparent, Margin = new System.Windows.Forms.Padding(0), Size = new System.Drawing.Size(28, 20), Text = (22 - row).ToString(), TextAlign = System.Drawing.ContentAlignment.MiddleCenter }, column, row);
+                    this.tableLayoutPanel4.Controls.Add(new System.Windows.Forms.Label { Anchor = System.Windows.Forms.AnchorStyles.None, AutoSize = true, Text = (22 - row).ToString() }, column, row);
                 }
             }
-            this.tableLayoutPanel4.AutoSize = true;
             this.tableLayoutPanel4.ColumnCount = 16;
             this.tableLayoutPanel4.Name = "tableLayoutPanel4";
             this.tableLayoutPanel4.RowCount = 22;
+            this.tableLayoutPanel4.Size = new System.Drawing.Size(545, 345);
             // 
             // label417
             // 
@@ -3427,6 +3427,8 @@ namespace Dalmetra
             // 
             // dataGridView1
             // 
+            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.Column2.DefaultCellStyle = dataGridViewCellStyle1;
             this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Column1,
             this.Column2,
@@ -3439,11 +3441,9 @@ namespace Dalmetra
             this.Column9,
             this.Column10,
             this.Column11});
-            dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.dataGridView1.DefaultCellStyle = dataGridViewCellStyle1;
             this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.AllowUserToDeleteRows = false;
-            this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dataGridView1.AutoSizeRowsMode = System.Windows.Forms.DataGridViewAutoSizeRowsMode.AllCells;
             this.dataGridView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dataGridView1.Name = "dataGridView1";
