@@ -418,7 +418,9 @@ namespace Dalmetra
         /// </summary>
         private void login()
         {
-            form2.Close();
+            // Dispose rather than Close: the splash is disabled, and Mono ignores Close on a
+            // disabled form.
+            form2.Dispose();
             licencepanel.BringToFront();
             tabControl1.Enabled = false;
         }
@@ -429,7 +431,7 @@ namespace Dalmetra
         /// </summary>
         private void verify()
         {
-            form2.Close();
+            form2.Dispose();
             if (activate(key))
             {
                 licencepanel.SendToBack();

@@ -53,8 +53,8 @@ namespace Dalmetra
             // [0] throws when no row matches. These four lookups sit outside any try, so a missing
             // exam/range row aborts the whole method before any label below is set.
             string text = list.Where((JToken x) => (string)x["exam"] == "BD" && (float)x["therange"] == degree).Select((JToken x) => x["BDN"]).ToList()[0].ToString();
-            string text2 = list.Where((JToken x) => (string)x["exam"] == "DSF" && (float)x["therange"] == degree).Select((JToken x) => x["DSB"]).ToList()[0].ToString();
-            string text3 = list.Where((JToken x) => (string)x["exam"] == "DSF" && (float)x["therange"] == degree).Select((JToken x) => x["DSS"]).ToList()[0].ToString();
+            string text3 = list.Where((JToken x) => (string)x["exam"] == "DSF" && (float)x["therange"] == degree).Select((JToken x) => x["DSB"]).ToList()[0].ToString();
+            string text2 = list.Where((JToken x) => (string)x["exam"] == "DSF" && (float)x["therange"] == degree).Select((JToken x) => x["DSS"]).ToList()[0].ToString();
             string text4 = list.Where((JToken x) => (string)x["exam"] == "DSB" && (float)x["therange"] == degree).Select((JToken x) => x["DSS"]).ToList()[0].ToString();
             string text5 = "-";
             string text6 = "-";

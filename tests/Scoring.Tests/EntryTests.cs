@@ -118,12 +118,18 @@ namespace Scoring.Tests
             {
                 form.Begin();
                 form.Raw("textBox135", 20, "textBox135_Leave");
+                form.Raw("textBox136", 8, "textBox135_Leave");
+                form.Raw("textBox137", 7, "textBox135_Leave");
+                form.Raw("textBox138", 8, "textBox135_Leave");
                 form.Raw("textBox133", 6, "textBox133_Leave");
                 form.Raw("textBox134", 4, "textBox133_Leave");
                 form.Raw("textBox1", 5, "textBox133_Leave");
                 form.Raw("textBox4", 5, "textBox133_Leave");
 
                 Assert.Equal(App.Norm("C1").Last(r => (float)r["agefrom"] <= 25 && 25 <= (float)r["ageto"] && ((string)r["BDN"]).Split(',').Contains("20"))["degree"].ToString(), form.Text("label602"));
+                JToken critical = App.Norm("C2").First(r => (string)r["exam"] == "DSF" && (double)r["therange"] == 0.05);
+                Assert.Equal(critical["DSB"].ToString(), form.Text("label659"));
+                Assert.Equal(critical["DSS"].ToString(), form.Text("label660"));
                 Func<string, int, string> longest = (column, raw) => App.Norm("C4").First(r => (int)r["longest"] == raw && (int)r["agefrom"] <= 25 && 25 <= (int)r["ageto"])[column].ToString();
                 Assert.Equal(longest("LDSF", 6), form.Text("label605"));
                 Assert.Equal(longest("LDSB", 4), form.Text("label607"));

@@ -20,6 +20,7 @@ namespace Scoring.Tests
             using (Form1 form = App.Start())
             {
                 AssertLocked(form);
+                Assert.False(form.Get<Form>("form2").Visible);
                 form.Get<TextBox>("serialkeytxt").Text = "1234-5678";
 
                 var boxes = App.Boxes(() => form.Call("activatebtn_Click", form, EventArgs.Empty));

@@ -24,6 +24,7 @@ namespace Scoring.Tests
             {
                 form.Begin(name, dates);
                 form.Scores(age, 10, 11, 9, 10, 12, 10, 9, 8, 10, 11);
+                form.Raw("textBox133", 6, "textBox133_Leave");
                 form.Call("getresults", form.Get<Button>("button2"), EventArgs.Empty);
                 form.Get<Control>("richerTextBox1").Controls[0].Text = note;
                 Assert.Single(App.Boxes(() => form.Call("save_examined", form.Get<Button>("savebtn"), EventArgs.Empty)));
@@ -88,6 +89,7 @@ namespace Scoring.Tests
                 Assert.Equal("34 سنة / 3 شهر / 7 يوم", Plain(form.Text("label393")));
                 Assert.Equal(App.RawFor("A1", 34, "r1", 10).ToString(), form.Text("textBox20"));
                 Assert.Equal("10", form.Text("textBox12"));
+                Assert.Equal(App.Norm("C4").First(r => (int)r["longest"] == 6 && (int)r["agefrom"] <= 34 && 34 <= (int)r["ageto"])["LDSF"].ToString(), form.Text("label605"));
                 Assert.Contains("notes on Layla", form.Get<Control>("richerTextBox1").Text);
                 Assert.False(form.Get<Button>("savebtn").Visible);
             }
