@@ -6,7 +6,7 @@ namespace RicherTextBoxNamespace
 {
     public class RicherTextBox : UserControl
     {
-        readonly RichTextBox editor = new RichTextBox();
+        readonly RichTextBox editor = new Editor();
         readonly ToolStrip strip = new ToolStrip();
         bool toolStripVisible = true;
 
@@ -22,6 +22,18 @@ namespace RicherTextBoxNamespace
             // then the editor (Controls[0], which callers rely on) fills the rest.
             Controls.Add(editor);
             Controls.Add(strip);
+        }
+
+        // Mono drops the formatting of text loaded before the editor's window exists (a record opened
+        // before the results page was shown), so the editor keeps its RTF across creating the window.
+        class Editor : RichTextBox
+        {
+            protected override void CreateHandle()
+            {
+                string rtf = TextLength > 0 ? Rtf : null;
+                base.CreateHandle();
+                if (rtf != null) Rtf = rtf;
+            }
         }
 
         ToolStripButton StyleButton(string text, FontStyle style)
