@@ -20,14 +20,21 @@ namespace Scoring.Tests
             form.Call("getresults", form.Get<Button>("button2"), EventArgs.Empty);
         }
 
+        /// <summary>A 25-year-old with a high verbal and a low perceptual index, scored through to the results.</summary>
+        static Form1 Scored()
+        {
+            Form1 form = App.Start();
+            form.Begin();
+            form.Scores(25, 6, 16, 10, 7, 15, 9, 8, 6, 16, 11);
+            Results(form);
+            return form;
+        }
+
         [Fact]
         public void Results_give_composites_comparisons_strengths_gai_scatter_and_profile()
         {
-            using (Form1 form = App.Start())
+            using (Form1 form = Scored())
             {
-                form.Begin();
-                form.Scores(25, 6, 16, 10, 7, 15, 9, 8, 6, 16, 11);
-                Results(form);
 
                 Assert.True(form.Get<bool>("flag2"));
                 Assert.Equal(2, form.Get<TabControl>("tabControl1").SelectedIndex);
@@ -96,11 +103,8 @@ namespace Scoring.Tests
         [Fact]
         public void Result_options_switch_the_interval_and_the_critical_values()
         {
-            using (Form1 form = App.Start())
+            using (Form1 form = Scored())
             {
-                form.Begin();
-                form.Scores(25, 6, 16, 10, 7, 15, 9, 8, 6, 16, 11);
-                Results(form);
 
                 form.Get<ComboBox>("comboBox6").SelectedIndex = 0;
                 Assert.Equal(((string)Row("A3", "totals", 47)["trust90"]).Replace(",", " - "), form.Text("label45"));
