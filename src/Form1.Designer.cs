@@ -755,6 +755,7 @@ namespace Dalmetra
             0,
             0});
             this.yeartxt.Name = "yeartxt";
+            this.yeartxt.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.yeartxt.Size = new System.Drawing.Size(80, 24);
             this.yeartxt.TabIndex = 13;
             // 
@@ -766,6 +767,7 @@ namespace Dalmetra
             0,
             0});
             this.monthtxt.Name = "monthtxt";
+            this.monthtxt.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.monthtxt.Size = new System.Drawing.Size(80, 24);
             this.monthtxt.TabIndex = 14;
             // 
@@ -777,6 +779,7 @@ namespace Dalmetra
             0,
             0});
             this.daytxt.Name = "daytxt";
+            this.daytxt.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.daytxt.Size = new System.Drawing.Size(80, 24);
             this.daytxt.TabIndex = 15;
             // 
