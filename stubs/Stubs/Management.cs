@@ -10,15 +10,14 @@ namespace System.Management
 {
     public class PropertyData
     {
-        internal PropertyData(string name, object value) { Name = name; Value = value; }
-        public string Name { get; }
+        internal PropertyData(object value) { Value = value; }
         public object Value { get; set; }
     }
 
-    public class PropertyDataCollection : IEnumerable
+    public class PropertyDataCollection
     {
         readonly Dictionary<string, PropertyData> items = new Dictionary<string, PropertyData>(StringComparer.OrdinalIgnoreCase);
-        internal void Set(string name, object value) { items[name] = new PropertyData(name, value); }
+        internal void Set(string name, object value) { items[name] = new PropertyData(value); }
         public virtual PropertyData this[string propertyName]
         {
             get
@@ -28,7 +27,6 @@ namespace System.Management
                 return p;
             }
         }
-        public IEnumerator GetEnumerator() { return items.Values.GetEnumerator(); }
     }
 
     public class ManagementObject
@@ -80,7 +78,6 @@ namespace System.Management
     {
         readonly List<ManagementObject> items;
         internal ManagementObjectCollection(List<ManagementObject> items) { this.items = items; }
-        public int Count { get { return items.Count; } }
         public ManagementObjectEnumerator GetEnumerator() { return new ManagementObjectEnumerator(items); }
         IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
 
@@ -108,7 +105,6 @@ namespace System.Management
 
     public class EventQuery
     {
-        public EventQuery() { }
         public EventQuery(string query) { QueryString = query; }
         public virtual string QueryString { get; set; }
     }
@@ -157,7 +153,7 @@ namespace System.Management
                         string dev = Path.GetFileName(dir);
                         if (dev.StartsWith("loop") || dev.StartsWith("ram") || dev.StartsWith("zram")) continue;
                         string pnp = "SCSI\\DISK&VEN_" + SysText(dir, "vendor") + "&PROD_" + SysText(dir, "model") + "\\" + dev;
-                        list.Add(ManagementObject.Make("DeviceID", "\\\\.\\" + dev, "PNPDeviceID", pnp));
+                        list.Add(ManagementObject.Make("PNPDeviceID", pnp));
                     }
                     break;
             }
