@@ -85,7 +85,7 @@ namespace Scoring.Tests
 
                 Assert.Equal("12", form.Text("textBox12"));
                 Assert.Equal("12", form.Text("textBox9"));
-                Assert.Equal(App.Norm("A2").First(r => (int)r["degree"] != 0 && ((string)r["r1"]).Split(',').Contains(form.Text("textBox20")))["degree"].ToString(), form.Text("textBox118"));
+                Assert.Equal(App.Norm("A2").First(r => ((string)r["r1"]).Split(',').Contains(form.Text("textBox20")))["degree"].ToString(), form.Text("textBox118"));
                 Assert.Equal("(13)", form.Text("textBox96"));
                 Assert.Equal("(13)", form.Text("textBox92"));
                 Assert.Equal("28", form.Text("textBox113"));
