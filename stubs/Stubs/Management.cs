@@ -118,14 +118,41 @@ namespace System.Management
 
     public delegate void EventArrivedEventHandler(object sender, EventArrivedEventArgs e);
 
-    // Never raises events: Linux has no WMI volume-change notifications.
+    // Watches the volumes mounted on this machine (/proc/mounts, about once a second) and raises
+    // EventArrived for each volume that is mounted or unmounted.
     public class ManagementEventWatcher
     {
         public EventQuery Query { get; set; }
-#pragma warning disable 67
         public event EventArrivedEventHandler EventArrived;
-#pragma warning restore 67
-        public void Start() { }
+
+        public void Start()
+        {
+            HashSet<string> volumes = Volumes();
+            Threading.Thread thread = new Threading.Thread(() =>
+            {
+                while (true)
+                {
+                    Threading.Thread.Sleep(1000);
+                    HashSet<string> now = Volumes();
+                    int changes = now.Count(v => !volumes.Contains(v)) + volumes.Count(v => !now.Contains(v));
+                    volumes = now;
+                    for (int i = 0; i < changes; i++)
+                        if (EventArrived != null) EventArrived(this, new EventArrivedEventArgs());
+                }
+            });
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        // The device and mount point of each mounted volume.
+        static HashSet<string> Volumes()
+        {
+            HashSet<string> set = new HashSet<string>();
+            if (File.Exists("/proc/mounts"))
+                foreach (string line in File.ReadAllLines("/proc/mounts"))
+                    set.Add(string.Join(" ", line.Split(' ').Take(2)));
+            return set;
+        }
     }
 
     // The instances of each supported WMI class, read from this machine.
