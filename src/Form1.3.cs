@@ -128,9 +128,9 @@ namespace Dalmetra
             // difference can be one higher than the final age before the month borrow subtracts
             // one; assigning 91 to a control capped at 90 would throw.
             yeartxt.Maximum = 91;
-            // Any failure is swallowed, including casts when a year box still shows its text
-            // placeholder at index 0 or a value outside a control's range; the fields then keep
-            // their earlier values and begintest's checks decide whether the test may start.
+            // A failed cast, when a year box still shows its text placeholder at index 0, is
+            // swallowed; the fields then keep their earlier values and begintest's checks decide
+            // whether the test may start.
             try
             {
                 
@@ -180,12 +180,22 @@ namespace Dalmetra
                     daytxt.Value = Convert.ToInt32(comboBox12.SelectedItem) - Convert.ToInt32(comboBox11.SelectedItem);
                 }
             }
+            catch (ArgumentOutOfRangeException)
+            {
+                // A birth year more than 91 years before the test year, or after it, gives an age
+                // that yeartxt cannot hold. The age is set to 0, which begintest refuses.
+                yeartxt.Value = 0;
+            }
             catch (Exception)
             {
 
             }
-            // Restores the 90-year cap after the calculation. If the final age is 91, setting
-            // Maximum below Value makes the control clamp Value down to 90.
+            // Restores the 90-year cap after the calculation. A final age of 91 is set to 0 first,
+            // so that begintest refuses it instead of the cap clamping it down to 90.
+            if (yeartxt.Value > 90)
+            {
+                yeartxt.Value = 0;
+            }
             yeartxt.Maximum = 90;
         }
 
@@ -310,7 +320,7 @@ namespace Dalmetra
                 new Point(e.CellBounds.Right, e.CellBounds.Bottom),
                 new Point(e.CellBounds.Left, e.CellBounds.Bottom));
             }
-
+            myBrush.Dispose();
         }
 
         /// <summary>
@@ -374,7 +384,7 @@ namespace Dalmetra
                         new Point(e.CellBounds.Right, e.CellBounds.Bottom),
                         new Point(e.CellBounds.Left, e.CellBounds.Bottom));
             }
-
+            myBrush.Dispose();
         }
 
         /// <summary>
@@ -579,7 +589,8 @@ namespace Dalmetra
                               new Point(points4[i + 1].Bounds.X + 10, points4[i + 1].Bounds.Y + 15));
                 }
             }
-
+            myBrush.Dispose();
+            drawPen.Dispose();
         }
 
         private void tableLayoutPanel_CellPaint2(object sender, TableLayoutCellPaintEventArgs e)
@@ -590,6 +601,7 @@ namespace Dalmetra
             {
                 e.Graphics.FillRectangle(myBrush, e.CellBounds);
             }
+            myBrush.Dispose();
         }
 
         private void tableLayoutPanel_CellPaint3(object sender, TableLayoutCellPaintEventArgs e)
@@ -606,6 +618,7 @@ namespace Dalmetra
                 Rectangle rect = e.CellBounds;
                 g.FillRectangle(Brushes.WhiteSmoke, rect);
             }
+            myBrush.Dispose();
         }
 
         #endregion

@@ -251,7 +251,8 @@ namespace Dalmetra
                     int c2 = 0;
                     int c3 = 0;
                     int c4 = 0;
-                    // c is shared by all four paper loops and is never reset between them.
+                    // c is the bracketed score already taken in the paper being scanned; each paper
+                    // loop starts it again at 0.
                     int c = 0;
                     totalexams = 0;
                     nos1 = new List<int>();
@@ -320,6 +321,7 @@ namespace Dalmetra
                     }
                     #endregion
                     #region "PAPER 2"
+                    c = 0;
                     for (int x = 1 ; x < tableLayoutPanel2.RowCount - 2; x++)
                     {
                         try
@@ -360,6 +362,7 @@ namespace Dalmetra
                     }
                     #endregion
                     #region "PAPER 3"
+                    c = 0;
                     for (int x = 1; x < tableLayoutPanel2.RowCount - 2; x++)
                     {
                         try
@@ -401,6 +404,7 @@ namespace Dalmetra
                     }
                     #endregion
                     #region "PAPER 4"
+                    c = 0;
                     for (int x = 1; x < tableLayoutPanel2.RowCount - 2; x++)
                     {
                         try

@@ -237,9 +237,9 @@ namespace Dalmetra
                                     string value = returnvalue.ToString();
                                     try
                                     {
-                                        // A comma list collapses to a single entry. A plain value
-                                        // comes back unchanged from Split.
-                                        value = value.Split(',').ToList().Max();
+                                        // A comma list collapses to its largest number. A plain
+                                        // value comes back unchanged.
+                                        value = value.Split(',').Max(x => Convert.ToInt32(x)).ToString();
                                     }
 
                                     catch { }
@@ -307,11 +307,10 @@ namespace Dalmetra
                                     string value = returnvalue.ToString();
                                     try
                                     {
-                                        value = value.Split(',').ToList().Max();
+                                        value = value.Split(',').Max(x => Convert.ToInt32(x)).ToString();
                                     }
 
                                     catch { }
-                                    nos1.Add(Convert.ToInt32(txtbx.Text.Trim(new Char[] { '(', ')' })));
                                     try
                                     {
                                         arr[index - 1] = Convert.ToInt32(txtbx.Text.Trim(new Char[] { '(', ')' }));
@@ -419,7 +418,7 @@ namespace Dalmetra
                                     string value = returnvalue.ToString();
                                     try
                                     {
-                                        value = value.Split(',').ToList().Max();
+                                        value = value.Split(',').Max(x => Convert.ToInt32(x)).ToString();
                                     }
 
                                     catch { }
@@ -465,11 +464,10 @@ namespace Dalmetra
                                     string value = returnvalue.ToString();
                                     try
                                     {
-                                        value = value.Split(',').ToList().Max();
+                                        value = value.Split(',').Max(x => Convert.ToInt32(x)).ToString();
                                     }
 
                                     catch { }
-                                    nos2.Add(Convert.ToInt32(txtbx.Text.Trim(new Char[] { '(', ')' })));
                                     try
                                     {
                                         arr[index - 1] = Convert.ToInt32(txtbx.Text.Trim(new Char[] { '(', ')' }));
@@ -558,7 +556,7 @@ namespace Dalmetra
                         string value = returnvalue.ToString();
                         try
                         {
-                            value = value.Split(',').ToList().Max();
+                            value = value.Split(',').Max(x => Convert.ToInt32(x)).ToString();
                         }
 
                         catch
@@ -584,7 +582,7 @@ namespace Dalmetra
                         string value = returnvalue.ToString();
                         try
                         {
-                            value = value.Split(',').ToList().Max();
+                            value = value.Split(',').Max(x => Convert.ToInt32(x)).ToString();
                         }
 
                         catch
@@ -648,7 +646,7 @@ namespace Dalmetra
                         string value = returnvalue.ToString();
                         try
                         {
-                            value = value.Split(',').ToList().Max();
+                            value = value.Split(',').Max(x => Convert.ToInt32(x)).ToString();
                         }
 
                         catch
@@ -671,7 +669,7 @@ namespace Dalmetra
                         string value = returnvalue.ToString();
                         try
                         {
-                            value = value.Split(',').ToList().Max();
+                            value = value.Split(',').Max(x => Convert.ToInt32(x)).ToString();
                         }
 
                         catch

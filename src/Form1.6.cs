@@ -354,43 +354,51 @@ namespace Dalmetra
             if (result11.Count() <= 0) r11 = new List<JToken> { "-" };
             else r11 = result11.Values().ToList();
 
-            // r1 must hold six values and r2 and r3 at least one each. These are indexed without a
-            // fallback, unlike the base-rate lists.
-            label481.Text = r1[0].ToString();
-            label482.Text = r1[1].ToString();
-            label483.Text = r1[2].ToString();
-            label484.Text = r1[3].ToString();
-            label485.Text = r1[4].ToString();
-            label486.Text = r1[5].ToString();
-            label487.Text = r2[0].ToString();
-            label488.Text = r3[0].ToString();
+            // r1 must hold six values and r2 and r3 at least one each. Unlike the base-rate lists
+            // they have no fallback, so a lookup that found no row (an age that begintest did not
+            // check, say) is caught here instead of stopping the fill.
+            try
+            {
+                label481.Text = r1[0].ToString();
+                label482.Text = r1[1].ToString();
+                label483.Text = r1[2].ToString();
+                label484.Text = r1[3].ToString();
+                label485.Text = r1[4].ToString();
+                label486.Text = r1[5].ToString();
+                label487.Text = r2[0].ToString();
+                label488.Text = r3[0].ToString();
 
-            label490.Text =
-                Math.Abs(Convert.ToInt32(label472.Text)) > Math.Abs(Convert.ToDouble(label481.Text)) ? "نعم" : "لا";
-            // The marker's visibility repeats the same comparison as the label text above, so the
-            // two always agree.
-            canvas.Visible = Math.Abs(Convert.ToInt32(label472.Text)) > Math.Abs(Convert.ToDouble(label481.Text));
-            label491.Text =
-                Math.Abs(Convert.ToInt32(label473.Text)) > Math.Abs(Convert.ToDouble(label482.Text)) ? "نعم" : "لا";
-            canvas2.Visible = Math.Abs(Convert.ToInt32(label473.Text)) > Math.Abs(Convert.ToDouble(label482.Text));
-            label492.Text =
-                Math.Abs(Convert.ToInt32(label474.Text)) > Math.Abs(Convert.ToDouble(label483.Text)) ? "نعم" : "لا";
-            canvas3.Visible = Math.Abs(Convert.ToInt32(label474.Text)) > Math.Abs(Convert.ToDouble(label483.Text));
-            label493.Text =
-                Math.Abs(Convert.ToInt32(label475.Text)) > Math.Abs(Convert.ToDouble(label484.Text)) ? "نعم" : "لا";
-            canvas4.Visible = Math.Abs(Convert.ToInt32(label475.Text)) > Math.Abs(Convert.ToDouble(label484.Text));
-            label494.Text =
-                Math.Abs(Convert.ToInt32(label476.Text)) > Math.Abs(Convert.ToDouble(label485.Text)) ? "نعم" : "لا";
-            canvas5.Visible = Math.Abs(Convert.ToInt32(label476.Text)) > Math.Abs(Convert.ToDouble(label485.Text));
-            label495.Text =
-                Math.Abs(Convert.ToInt32(label477.Text)) > Math.Abs(Convert.ToDouble(label486.Text)) ? "نعم" : "لا";
-            canvas6.Visible = Math.Abs(Convert.ToInt32(label477.Text)) > Math.Abs(Convert.ToDouble(label486.Text));
-            label496.Text =
-                Math.Abs(Convert.ToInt32(label478.Text)) > Math.Abs(Convert.ToDouble(label487.Text)) ? "نعم" : "لا";
-            canvas7.Visible = Math.Abs(Convert.ToInt32(label478.Text)) > Math.Abs(Convert.ToDouble(label487.Text));
-            label497.Text =
-                Math.Abs(Convert.ToInt32(label479.Text)) > Math.Abs(Convert.ToDouble(label488.Text)) ? "نعم" : "لا";
-            canvas8.Visible = Math.Abs(Convert.ToInt32(label479.Text)) > Math.Abs(Convert.ToDouble(label488.Text));
+                label490.Text =
+                    Math.Abs(Convert.ToInt32(label472.Text)) > Math.Abs(Convert.ToDouble(label481.Text)) ? "نعم" : "لا";
+                // The marker's visibility repeats the same comparison as the label text above, so
+                // the two always agree.
+                canvas.Visible = Math.Abs(Convert.ToInt32(label472.Text)) > Math.Abs(Convert.ToDouble(label481.Text));
+                label491.Text =
+                    Math.Abs(Convert.ToInt32(label473.Text)) > Math.Abs(Convert.ToDouble(label482.Text)) ? "نعم" : "لا";
+                canvas2.Visible = Math.Abs(Convert.ToInt32(label473.Text)) > Math.Abs(Convert.ToDouble(label482.Text));
+                label492.Text =
+                    Math.Abs(Convert.ToInt32(label474.Text)) > Math.Abs(Convert.ToDouble(label483.Text)) ? "نعم" : "لا";
+                canvas3.Visible = Math.Abs(Convert.ToInt32(label474.Text)) > Math.Abs(Convert.ToDouble(label483.Text));
+                label493.Text =
+                    Math.Abs(Convert.ToInt32(label475.Text)) > Math.Abs(Convert.ToDouble(label484.Text)) ? "نعم" : "لا";
+                canvas4.Visible = Math.Abs(Convert.ToInt32(label475.Text)) > Math.Abs(Convert.ToDouble(label484.Text));
+                label494.Text =
+                    Math.Abs(Convert.ToInt32(label476.Text)) > Math.Abs(Convert.ToDouble(label485.Text)) ? "نعم" : "لا";
+                canvas5.Visible = Math.Abs(Convert.ToInt32(label476.Text)) > Math.Abs(Convert.ToDouble(label485.Text));
+                label495.Text =
+                    Math.Abs(Convert.ToInt32(label477.Text)) > Math.Abs(Convert.ToDouble(label486.Text)) ? "نعم" : "لا";
+                canvas6.Visible = Math.Abs(Convert.ToInt32(label477.Text)) > Math.Abs(Convert.ToDouble(label486.Text));
+                label496.Text =
+                    Math.Abs(Convert.ToInt32(label478.Text)) > Math.Abs(Convert.ToDouble(label487.Text)) ? "نعم" : "لا";
+                canvas7.Visible = Math.Abs(Convert.ToInt32(label478.Text)) > Math.Abs(Convert.ToDouble(label487.Text));
+                label497.Text =
+                    Math.Abs(Convert.ToInt32(label479.Text)) > Math.Abs(Convert.ToDouble(label488.Text)) ? "نعم" : "لا";
+                canvas8.Visible = Math.Abs(Convert.ToInt32(label479.Text)) > Math.Abs(Convert.ToDouble(label488.Text));
+            }
+            catch (Exception ex)
+            {
+                if (enabledebug) { MessageBox.Show(ex.Message); }
+            }
 
             // The "%" sign is placed before the value, so a missing base rate shows as "%-".
             label499.Text = "%" + r4[0];

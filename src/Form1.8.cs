@@ -236,30 +236,42 @@ namespace Dalmetra
                 // The age band lookup uses only whole years.
                 float agefrom = years;
                 IEnumerable<JToken> csfas;
-                if(tag.ToString() == "s1")
+                try
                 {
-                    // Picks the C1 rows whose age band [agefrom, ageto] includes the examinee's
-                    // age and whose BDN list holds the raw score. The last such row's degree is
-                    // the scaled score.
-                    csfas = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom && x["BDN"].ToString().Split(',').Select(int.Parse).ToList().Contains(Convert.ToInt32(text))).Select(x => x["degree"]).Last();
+                    if(tag.ToString() == "s1")
+                    {
+                        // Picks the C1 rows whose age band [agefrom, ageto] includes the examinee's
+                        // age and whose BDN list holds the raw score. The last such row's degree is
+                        // the scaled score.
+                        csfas = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom && x["BDN"].ToString().Split(',').Select(int.Parse).ToList().Contains(Convert.ToInt32(text))).Select(x => x["degree"]).Last();
+                    }
+                    else if (tag.ToString() == "s2")
+                    {
+                        csfas = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom && x["DSF"].ToString().Split(',').Select(int.Parse).ToList().Contains(Convert.ToInt32(text))).Select(x => x["degree"]).Last();
+                    }
+                    else if (tag.ToString() == "s3")
+                    {
+                        csfas = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom && x["DSB"].ToString().Split(',').Select(int.Parse).ToList().Contains(Convert.ToInt32(text))).Select(x => x["degree"]).Last();
+                    }
+                    else if (tag.ToString() == "s4")
+                    {
+                        csfas = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom && x["DSS"].ToString().Split(',').Select(int.Parse).ToList().Contains(Convert.ToInt32(text))).Select(x => x["degree"]).Last();
+                    }
+                    else
+                    {
+                        // With an unknown tag, the degree of the first row in the age band is used,
+                        // without matching the raw score.
+                        csfas = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom).Select(x => x["degree"]).ToList()[0];
+                    }
                 }
-                else if (tag.ToString() == "s2")
+                catch (Exception)
                 {
-                    csfas = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom && x["DSF"].ToString().Split(',').Select(int.Parse).ToList().Contains(Convert.ToInt32(text))).Select(x => x["degree"]).Last();
-                }
-                else if (tag.ToString() == "s3")
-                {
-                    csfas = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom && x["DSB"].ToString().Split(',').Select(int.Parse).ToList().Contains(Convert.ToInt32(text))).Select(x => x["degree"]).Last();
-                }
-                else if (tag.ToString() == "s4")
-                {
-                    csfas = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom && x["DSS"].ToString().Split(',').Select(int.Parse).ToList().Contains(Convert.ToInt32(text))).Select(x => x["degree"]).Last();
-                }
-                else
-                {
-                    // With an unknown tag, the degree of the first row in the age band is used,
-                    // without matching the raw score.
-                    csfas = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom).Select(x => x["degree"]).ToList()[0];
+                    // A raw score that is not a number, or that no row lists for this age, gets the
+                    // same warning as the other raw-score boxes, and focus returns to the box.
+                    MessageBox.Show("!من فضلك ادخل درجة صحيحة", "!خطأ في إدخال الدرجة الخام", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    textBox.Focus();
+                    textBox.SelectAll();
+                    return;
                 }
 
                 var result = csfas;

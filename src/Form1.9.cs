@@ -169,13 +169,17 @@ namespace Dalmetra
                             MessageBox.Show(ex.Message);
                         }
                     }
-                    // The counters and the four group lists are rebuilt from scratch for each
-                    // loaded record, so values from an earlier record do not carry over.
+                    // The counters, arr and the four group lists are rebuilt from scratch for
+                    // each loaded record, so values from an earlier record do not carry over.
                     totalexams = 0;
                     nos1 = new List<int>();
                     nos2 = new List<int>();
                     nos3 = new List<int>();
                     nos4 = new List<int>();
+                    for (int i = 0; i < 15; i++)
+                    {
+                        arr[i] = 0;
+                    }
                     // Unlike the list fields, these lookups have no try block. If the Tag has
                     // fewer than 21 fields, an IndexOutOfRangeException stops the rest of the
                     // loading.
@@ -210,8 +214,7 @@ namespace Dalmetra
                     {
                         // Regex \d+ takes the first run of digits and ignores quotes and any minus
                         // sign. For example, "\"11\"" gives 11 and "-3" gives 3. When there are no
-                        // digits, Value is "", Convert throws, and arr[i] keeps whatever it held
-                        // before.
+                        // digits, Value is "", Convert throws, and arr[i] stays 0.
                         arr[0] = (Convert.ToInt32(Regex.Match(scaled[0], @"\d+").Value));
                     }
                     catch (Exception ex)

@@ -72,6 +72,7 @@ namespace Dalmetra
                     msg1.Text = @"Debugging disabled!";
                     dlg.ShowDialog();
                 }
+                dlg.Dispose();
 
             }
         }

@@ -216,6 +216,10 @@ namespace Dalmetra
             label699.Text = weighedmark1.ToString();
             label700.Text = weighedmark2.ToString();
             label701.Text = (weighedmark1 + weighedmark2).ToString();
+            // The looked-up labels and GAI are cleared first, so a sum without a norm row shows
+            // empty labels and 0, not the previous run's result.
+            label702.Text = label703.Text = label704.Text = "";
+            GAI = 0;
             IEnumerable<JToken> enumerable = D1.ToList<JToken>();
             IEnumerable<JToken> enumerable2 = null;
             try
@@ -247,7 +251,7 @@ namespace Dalmetra
             try
             {
                 // With enumerable2 still null after a failed lookup, this throws and is caught.
-                // The labels and GAI then keep their previous values.
+                // The labels then stay empty and GAI stays 0.
                 List<JToken> list = enumerable2.Values().ToList();
                 label702.Text = list[0].ToString();
                 label703.Text = list[1].ToString();

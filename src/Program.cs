@@ -20,6 +20,10 @@ namespace Dalmetra
       this.label50.Text = this.weighedmark3.ToString();
       this.label54.Text = this.weighedmark4.ToString();
       this.label58.Text = this.totalmark.ToString();
+      // The looked-up labels and scores are cleared first, so an index without a norm row shows
+      // empty labels and 0, not the previous run's result.
+      this.label43.Text = this.label44.Text = this.label45.Text = this.label47.Text = this.label48.Text = this.label49.Text = this.label51.Text = this.label52.Text = this.label53.Text = this.label55.Text = this.label56.Text = this.label57.Text = this.label59.Text = this.label60.Text = this.label61.Text = "";
+      this.FSIQ = this.VCI = this.PRI = this.WMI = this.PSI = 0;
       IEnumerable<Newtonsoft.Json.Linq.JToken> jtokens = (IEnumerable<Newtonsoft.Json.Linq.JToken>) null;
       IEnumerable<Newtonsoft.Json.Linq.JToken> jtokens2 = (IEnumerable<Newtonsoft.Json.Linq.JToken>) null;
       IEnumerable<Newtonsoft.Json.Linq.JToken> jtokens3 = (IEnumerable<Newtonsoft.Json.Linq.JToken>) null;
@@ -42,7 +46,7 @@ namespace Dalmetra
       catch (Exception ex)
       {
         // Lookup failures are silent unless enabledebug is set, so a missing norm row leaves the
-        // row's labels and score unchanged.
+        // row's labels empty and its score 0.
         if (this.enabledebug)
           MessageBox.Show(ex.Message);
       }
@@ -116,8 +120,8 @@ namespace Dalmetra
       {
         try
         {
-          // If the lookup above found nothing, jtokens is null and this throws. The VCI labels and
-          // VCI then keep their values from the previous run instead of being cleared.
+          // If the lookup above found nothing, jtokens is null and this throws. The VCI labels stay
+          // empty and VCI stays 0.
           List<Newtonsoft.Json.Linq.JToken> jtokenList = Enumerable.ToList<Newtonsoft.Json.Linq.JToken>((IEnumerable<Newtonsoft.Json.Linq.JToken>) Newtonsoft.Json.Linq.Extensions.Values((IEnumerable<Newtonsoft.Json.Linq.JToken>) jtokens));
           this.label43.Text = jtokenList[0].ToString();
           this.label44.Text = jtokenList[1].ToString();
@@ -126,7 +130,7 @@ namespace Dalmetra
           // are the whole string.
           this.label45.Text = Enumerable.First<string>((IEnumerable<string>) jtokenList[2].ToString().Split(new char[1]{ ',' })) + " - " + Enumerable.Last<string>((IEnumerable<string>) jtokenList[2].ToString().Split(new char[1]{ ',' }));
           // This is assigned after the labels, so a failed conversion still leaves the labels
-          // updated but VCI keeps its old value.
+          // updated but VCI stays 0.
           this.VCI = Convert.ToInt32((object) jtokenList[0]);
         }
         catch (Exception ex)
@@ -246,8 +250,7 @@ namespace Dalmetra
     }
 
     /// <summary>
-    /// Plots the five index scores set by fill_table1. Any score whose lookup failed is drawn with
-    /// its previous value, or with 0 if none was ever set.
+    /// Plots the five index scores set by fill_table1. Any score whose lookup failed is drawn at 0.
     /// </summary>
     private void fill_table3()
     {

@@ -45,6 +45,11 @@ namespace Scoring.Tests
                 form.Get<ComboBox>("comboBox12").SelectedIndex = 0;
                 Assert.Single(App.Boxes(begin));
                 Assert.Equal(0, tabs.SelectedIndex);
+
+                form.Dates(10, 1, 1999, 20, 6, 2024);
+                form.Pick("comboBox8", 1930);
+                Assert.Single(App.Boxes(begin));
+                Assert.Equal(0, tabs.SelectedIndex);
             }
         }
 
@@ -95,6 +100,10 @@ namespace Scoring.Tests
                 form.Raw("textBox27", "");
                 Assert.Equal("", form.Text("textBox15"));
                 Assert.Equal("32", form.Text("textBox113"));
+
+                form.Raw("textBox97", App.RawFor("A1", 25, "r12", 12));
+                Assert.Equal("24", form.Text("textBox114"));
+                Assert.Equal("56", form.Text("textBox117"));
             }
         }
 
@@ -108,6 +117,10 @@ namespace Scoring.Tests
 
                 Assert.Single(boxes);
                 Assert.Equal("", form.Text("textBox47"));
+
+                Assert.Single(App.Boxes(() => form.Raw("textBox135", 99, "textBox135_Leave")));
+                Assert.Single(App.Boxes(() => form.Raw("textBox136", "x", "textBox135_Leave")));
+                Assert.Equal("", form.Text("label602"));
             }
         }
 

@@ -101,6 +101,35 @@ namespace Scoring.Tests
         }
 
         [Fact]
+        public void Comparisons_still_fill_when_the_age_is_changed_after_the_test_began()
+        {
+            using (Form1 form = Scored())
+            {
+                form.Pick("comboBox8", 2012);
+                form.Call("combobox2_selectionchanaged", form.Get<ComboBox>("comboBox2"), EventArgs.Empty);
+
+                int diff = (int)Row("A3", "totals", 47)["vci"] - (int)Row("A4", "totals", 19)["pri"];
+                Assert.Equal("%" + Row("B2", "diff", diff)["VCI>PRI"], form.Text("label499"));
+            }
+        }
+
+        [Fact]
+        public void Missing_verbal_and_perceptual_subtests_each_count_once_in_their_index()
+        {
+            using (Form1 form = App.Start())
+            {
+                form.Begin();
+                form.Scores(25, 10, 12, 10, 10, 8, 10, 10, 0, 0, 10);
+                Results(form);
+
+                Assert.NotEqual("", form.Text("textBox76"));
+                Assert.NotEqual("", form.Text("textBox69"));
+                Assert.Equal(Math.Round(float.Parse(form.Text("label42")) / 3, 1).ToString(), form.Text("label591"));
+                Assert.Equal(Math.Round(float.Parse(form.Text("label46")) / 3, 1).ToString(), form.Text("label592"));
+            }
+        }
+
+        [Fact]
         public void Result_options_switch_the_interval_and_the_critical_values()
         {
             using (Form1 form = Scored())
