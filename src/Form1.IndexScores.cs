@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
+using Newtonsoft.Json.Linq;
 
 namespace Dalmetra
 {
@@ -24,24 +25,23 @@ namespace Dalmetra
       // empty labels and 0, not the previous run's result.
       this.label43.Text = this.label44.Text = this.label45.Text = this.label47.Text = this.label48.Text = this.label49.Text = this.label51.Text = this.label52.Text = this.label53.Text = this.label55.Text = this.label56.Text = this.label57.Text = this.label59.Text = this.label60.Text = this.label61.Text = "";
       this.FSIQ = this.VCI = this.PRI = this.WMI = this.PSI = 0;
-      IEnumerable<Newtonsoft.Json.Linq.JToken> jtokens = (IEnumerable<Newtonsoft.Json.Linq.JToken>) null;
-      IEnumerable<Newtonsoft.Json.Linq.JToken> jtokens2 = (IEnumerable<Newtonsoft.Json.Linq.JToken>) null;
-      IEnumerable<Newtonsoft.Json.Linq.JToken> jtokens3 = (IEnumerable<Newtonsoft.Json.Linq.JToken>) null;
-      IEnumerable<Newtonsoft.Json.Linq.JToken> jtokens4 = (IEnumerable<Newtonsoft.Json.Linq.JToken>) null;
-      IEnumerable<Newtonsoft.Json.Linq.JToken> jtokens5 = (IEnumerable<Newtonsoft.Json.Linq.JToken>) null;
-      List<Newtonsoft.Json.Linq.JToken> jtokenList1 = Enumerable.ToList<Newtonsoft.Json.Linq.JToken>((IEnumerable<Newtonsoft.Json.Linq.JToken>) this.A3);
+      IEnumerable<JToken> vciRow = null;
+      IEnumerable<JToken> priRow = null;
+      IEnumerable<JToken> wmiRow = null;
+      IEnumerable<JToken> psiRow = null;
+      IEnumerable<JToken> fsiqRow = null;
       try
       {
-        // Keeps only the norm rows whose "totals" equals weighedmark1 after both sides are widened
-        // to double. If several rows match, only the first is used. If none match, the [0] index
-        // throws, the catch below swallows it and jtokens stays null. The third entry is trust90
+        // Keeps only the norm rows whose "totals" equals weighedmark1 as a float. If several rows
+        // match, only the first is used. If none match, the [0] index throws, the catch below
+        // swallows it and vciRow stays null. The third entry is trust90
         // when comboBox6 is at index 0 and trust95 for any other index.
-        jtokens = (IEnumerable<Newtonsoft.Json.Linq.JToken>) Enumerable.ToList<List<Newtonsoft.Json.Linq.JToken>>(Enumerable.Select<Newtonsoft.Json.Linq.JToken, List<Newtonsoft.Json.Linq.JToken>>(Enumerable.Where<Newtonsoft.Json.Linq.JToken>((IEnumerable<Newtonsoft.Json.Linq.JToken>) jtokenList1, (Func<Newtonsoft.Json.Linq.JToken, bool>) (x => (double) (float) x["totals"] == (double) this.weighedmark1 )), (Func<Newtonsoft.Json.Linq.JToken, List<Newtonsoft.Json.Linq.JToken>>) (x => new List<Newtonsoft.Json.Linq.JToken>()
+        vciRow = this.A3.Where(x => (float) x["totals"] == this.weighedmark1).Select(x => new List<JToken>()
         {
           x["vci"],
           x["rank"],
           this.comboBox6.SelectedIndex == 0 ? x["trust90"] : x["trust95"]
-        })))[0];
+        }).ToList()[0];
       }
       catch (Exception ex)
       {
@@ -50,64 +50,60 @@ namespace Dalmetra
         if (this.enabledebug)
           MessageBox.Show(ex.Message);
       }
-      List<Newtonsoft.Json.Linq.JToken> jtokenList2 = Enumerable.ToList<Newtonsoft.Json.Linq.JToken>((IEnumerable<Newtonsoft.Json.Linq.JToken>) this.A4);
       try
       {
         // This is the same lookup as VCI, matched on weighedmark2 and taking the "pri" column.
-        jtokens2 = (IEnumerable<Newtonsoft.Json.Linq.JToken>) Enumerable.ToList<List<Newtonsoft.Json.Linq.JToken>>(Enumerable.Select<Newtonsoft.Json.Linq.JToken, List<Newtonsoft.Json.Linq.JToken>>(Enumerable.Where<Newtonsoft.Json.Linq.JToken>((IEnumerable<Newtonsoft.Json.Linq.JToken>) jtokenList2, (Func<Newtonsoft.Json.Linq.JToken, bool>) (x => (double) (float) x["totals"] == (double) this.weighedmark2 )), (Func<Newtonsoft.Json.Linq.JToken, List<Newtonsoft.Json.Linq.JToken>>) (x => new List<Newtonsoft.Json.Linq.JToken>()
+        priRow = this.A4.Where(x => (float) x["totals"] == this.weighedmark2).Select(x => new List<JToken>()
         {
           x["pri"],
           x["rank"],
           this.comboBox6.SelectedIndex == 0 ? x["trust90"] : x["trust95"]
-        })))[0];
+        }).ToList()[0];
       }
       catch (Exception ex)
       {
         if (this.enabledebug)
           MessageBox.Show(ex.Message);
       }
-      List<Newtonsoft.Json.Linq.JToken> jtokenList3 = Enumerable.ToList<Newtonsoft.Json.Linq.JToken>((IEnumerable<Newtonsoft.Json.Linq.JToken>) this.A5);
       try
       {
         // This is the same lookup, matched on weighedmark3 and taking the "wmi" column.
-        jtokens3 = (IEnumerable<Newtonsoft.Json.Linq.JToken>) Enumerable.ToList<List<Newtonsoft.Json.Linq.JToken>>(Enumerable.Select<Newtonsoft.Json.Linq.JToken, List<Newtonsoft.Json.Linq.JToken>>(Enumerable.Where<Newtonsoft.Json.Linq.JToken>((IEnumerable<Newtonsoft.Json.Linq.JToken>) jtokenList3, (Func<Newtonsoft.Json.Linq.JToken, bool>) (x => (double) (float) x["totals"] == (double) this.weighedmark3 )), (Func<Newtonsoft.Json.Linq.JToken, List<Newtonsoft.Json.Linq.JToken>>) (x => new List<Newtonsoft.Json.Linq.JToken>()
+        wmiRow = this.A5.Where(x => (float) x["totals"] == this.weighedmark3).Select(x => new List<JToken>()
         {
           x["wmi"],
           x["rank"],
           this.comboBox6.SelectedIndex == 0 ? x["trust90"] : x["trust95"]
-        })))[0];
+        }).ToList()[0];
       }
       catch (Exception ex)
       {
         if (this.enabledebug)
           MessageBox.Show(ex.Message);
       }
-      List<Newtonsoft.Json.Linq.JToken> jtokenList4 = Enumerable.ToList<Newtonsoft.Json.Linq.JToken>((IEnumerable<Newtonsoft.Json.Linq.JToken>) this.A6);
       try
       {
         // This is the same lookup, matched on weighedmark4 and taking the "psi" column.
-        jtokens4 = (IEnumerable<Newtonsoft.Json.Linq.JToken>) Enumerable.ToList<List<Newtonsoft.Json.Linq.JToken>>(Enumerable.Select<Newtonsoft.Json.Linq.JToken, List<Newtonsoft.Json.Linq.JToken>>(Enumerable.Where<Newtonsoft.Json.Linq.JToken>((IEnumerable<Newtonsoft.Json.Linq.JToken>) jtokenList4, (Func<Newtonsoft.Json.Linq.JToken, bool>) (x => (double) (float) x["totals"] == (double) this.weighedmark4 )), (Func<Newtonsoft.Json.Linq.JToken, List<Newtonsoft.Json.Linq.JToken>>) (x => new List<Newtonsoft.Json.Linq.JToken>()
+        psiRow = this.A6.Where(x => (float) x["totals"] == this.weighedmark4).Select(x => new List<JToken>()
         {
           x["psi"],
           x["rank"],
           this.comboBox6.SelectedIndex == 0 ? x["trust90"] : x["trust95"]
-        })))[0];
+        }).ToList()[0];
       }
       catch (Exception ex)
       {
         if (this.enabledebug)
           MessageBox.Show(ex.Message);
       }
-      List<Newtonsoft.Json.Linq.JToken> jtokenList5 = Enumerable.ToList<Newtonsoft.Json.Linq.JToken>((IEnumerable<Newtonsoft.Json.Linq.JToken>) this.A7);
       try
       {
         // The full-scale row is matched on totalmark, not on a single weighted mark.
-        jtokens5 = (IEnumerable<Newtonsoft.Json.Linq.JToken>) Enumerable.ToList<List<Newtonsoft.Json.Linq.JToken>>(Enumerable.Select<Newtonsoft.Json.Linq.JToken, List<Newtonsoft.Json.Linq.JToken>>(Enumerable.Where<Newtonsoft.Json.Linq.JToken>((IEnumerable<Newtonsoft.Json.Linq.JToken>) jtokenList5, (Func<Newtonsoft.Json.Linq.JToken, bool>) (x => (double) (float) x["totals"] == (double) this.totalmark )), (Func<Newtonsoft.Json.Linq.JToken, List<Newtonsoft.Json.Linq.JToken>>) (x => new List<Newtonsoft.Json.Linq.JToken>()
+        fsiqRow = this.A7.Where(x => (float) x["totals"] == this.totalmark).Select(x => new List<JToken>()
         {
           x["fsiq"],
           x["rank"],
           this.comboBox6.SelectedIndex == 0 ? x["trust90"] : x["trust95"]
-        })))[0];
+        }).ToList()[0];
       }
       catch (Exception ex)
       {
@@ -120,18 +116,18 @@ namespace Dalmetra
       {
         try
         {
-          // If the lookup above found nothing, jtokens is null and this throws. The VCI labels stay
+          // If the lookup above found nothing, vciRow is null and this throws. The VCI labels stay
           // empty and VCI stays 0.
-          List<Newtonsoft.Json.Linq.JToken> jtokenList = Enumerable.ToList<Newtonsoft.Json.Linq.JToken>((IEnumerable<Newtonsoft.Json.Linq.JToken>) Newtonsoft.Json.Linq.Extensions.Values((IEnumerable<Newtonsoft.Json.Linq.JToken>) jtokens));
-          this.label43.Text = jtokenList[0].ToString();
-          this.label44.Text = jtokenList[1].ToString();
+          List<JToken> values = vciRow.Values().ToList();
+          this.label43.Text = values[0].ToString();
+          this.label44.Text = values[1].ToString();
           // The interval is stored as one comma-separated string, and the first and last parts
           // become "low - high". For example, "85,95" shows "85 - 95". With no comma, both sides
           // are the whole string.
-          this.label45.Text = Enumerable.First<string>((IEnumerable<string>) jtokenList[2].ToString().Split(new char[1]{ ',' })) + " - " + Enumerable.Last<string>((IEnumerable<string>) jtokenList[2].ToString().Split(new char[1]{ ',' }));
+          this.label45.Text = values[2].ToString().Split(',').First() + " - " + values[2].ToString().Split(',').Last();
           // This is assigned after the labels, so a failed conversion still leaves the labels
           // updated but VCI stays 0.
-          this.VCI = Convert.ToInt32((object) jtokenList[0]);
+          this.VCI = Convert.ToInt32(values[0]);
         }
         catch (Exception ex)
         {
@@ -140,11 +136,11 @@ namespace Dalmetra
         }
         try
         {
-          List<Newtonsoft.Json.Linq.JToken> jtokenList = Enumerable.ToList<Newtonsoft.Json.Linq.JToken>((IEnumerable<Newtonsoft.Json.Linq.JToken>) Newtonsoft.Json.Linq.Extensions.Values((IEnumerable<Newtonsoft.Json.Linq.JToken>) jtokens2));
-          this.label47.Text = jtokenList[0].ToString();
-          this.label48.Text = jtokenList[1].ToString();
-          this.label49.Text = Enumerable.First<string>((IEnumerable<string>) jtokenList[2].ToString().Split(new char[1]{ ',' })) + " - " + Enumerable.Last<string>((IEnumerable<string>) jtokenList[2].ToString().Split(new char[1]{ ',' }));
-          this.PRI = Convert.ToInt32((object) jtokenList[0]);
+          List<JToken> values = priRow.Values().ToList();
+          this.label47.Text = values[0].ToString();
+          this.label48.Text = values[1].ToString();
+          this.label49.Text = values[2].ToString().Split(',').First() + " - " + values[2].ToString().Split(',').Last();
+          this.PRI = Convert.ToInt32(values[0]);
         }
         catch (Exception ex)
         {
@@ -153,11 +149,11 @@ namespace Dalmetra
         }
         try
         {
-          List<Newtonsoft.Json.Linq.JToken> jtokenList = Enumerable.ToList<Newtonsoft.Json.Linq.JToken>((IEnumerable<Newtonsoft.Json.Linq.JToken>) Newtonsoft.Json.Linq.Extensions.Values((IEnumerable<Newtonsoft.Json.Linq.JToken>) jtokens3));
-          this.label51.Text = jtokenList[0].ToString();
-          this.label52.Text = jtokenList[1].ToString();
-          this.label53.Text = Enumerable.First<string>((IEnumerable<string>) jtokenList[2].ToString().Split(new char[1]{ ',' })) + " - " + Enumerable.Last<string>((IEnumerable<string>) jtokenList[2].ToString().Split(new char[1]{ ',' }));
-          this.WMI = Convert.ToInt32((object) jtokenList[0]);
+          List<JToken> values = wmiRow.Values().ToList();
+          this.label51.Text = values[0].ToString();
+          this.label52.Text = values[1].ToString();
+          this.label53.Text = values[2].ToString().Split(',').First() + " - " + values[2].ToString().Split(',').Last();
+          this.WMI = Convert.ToInt32(values[0]);
         }
         catch (Exception ex)
         {
@@ -166,11 +162,11 @@ namespace Dalmetra
         }
         try
         {
-          List<Newtonsoft.Json.Linq.JToken> jtokenList = Enumerable.ToList<Newtonsoft.Json.Linq.JToken>((IEnumerable<Newtonsoft.Json.Linq.JToken>) Newtonsoft.Json.Linq.Extensions.Values((IEnumerable<Newtonsoft.Json.Linq.JToken>) jtokens4));
-          this.label55.Text = jtokenList[0].ToString();
-          this.label56.Text = jtokenList[1].ToString();
-          this.label57.Text = Enumerable.First<string>((IEnumerable<string>) jtokenList[2].ToString().Split(new char[1]{ ',' })) + " - " + Enumerable.Last<string>((IEnumerable<string>) jtokenList[2].ToString().Split(new char[1]{ ',' }));
-          this.PSI = Convert.ToInt32((object) jtokenList[0]);
+          List<JToken> values = psiRow.Values().ToList();
+          this.label55.Text = values[0].ToString();
+          this.label56.Text = values[1].ToString();
+          this.label57.Text = values[2].ToString().Split(',').First() + " - " + values[2].ToString().Split(',').Last();
+          this.PSI = Convert.ToInt32(values[0]);
         }
         catch (Exception ex)
         {
@@ -179,11 +175,11 @@ namespace Dalmetra
         }
         try
         {
-          List<Newtonsoft.Json.Linq.JToken> jtokenList = Enumerable.ToList<Newtonsoft.Json.Linq.JToken>((IEnumerable<Newtonsoft.Json.Linq.JToken>) Newtonsoft.Json.Linq.Extensions.Values((IEnumerable<Newtonsoft.Json.Linq.JToken>) jtokens5));
-          this.label59.Text = jtokenList[0].ToString();
-          this.label60.Text = jtokenList[1].ToString();
-          this.label61.Text = Enumerable.First<string>((IEnumerable<string>) jtokenList[2].ToString().Split(new char[1]{ ',' })) + " - " + Enumerable.Last<string>((IEnumerable<string>) jtokenList[2].ToString().Split(new char[1]{ ',' }));
-          this.FSIQ = Convert.ToInt32((object) jtokenList[0]);
+          List<JToken> values = fsiqRow.Values().ToList();
+          this.label59.Text = values[0].ToString();
+          this.label60.Text = values[1].ToString();
+          this.label61.Text = values[2].ToString().Split(',').First() + " - " + values[2].ToString().Split(',').Last();
+          this.FSIQ = Convert.ToInt32(values[0]);
         }
         catch (Exception ex)
         {
@@ -242,10 +238,10 @@ namespace Dalmetra
       this.n4 = new int[3]{ this.arr[6], this.arr[9], this.arr[13] };
       // Collects positions within the group whose value is not negative. Zero is kept even though
       // it displays blank. For example, n1 = {10, -1, 8, 0} gives x1 = {0, 2, 3}.
-      this.x1 = Enumerable.ToList<int>(Enumerable.Where<int>(Enumerable.Range(0, Enumerable.Count<int>((IEnumerable<int>) this.n1)), (Func<int, bool>) (x => this.n1[x] >= 0 )));
-      this.x2 = Enumerable.ToList<int>(Enumerable.Where<int>(Enumerable.Range(0, Enumerable.Count<int>((IEnumerable<int>) this.n2)), (Func<int, bool>) (x => this.n2[x] >= 0 )));
-      this.x3 = Enumerable.ToList<int>(Enumerable.Where<int>(Enumerable.Range(0, Enumerable.Count<int>((IEnumerable<int>) this.n3)), (Func<int, bool>) (x => this.n3[x] >= 0 )));
-      this.x4 = Enumerable.ToList<int>(Enumerable.Where<int>(Enumerable.Range(0, Enumerable.Count<int>((IEnumerable<int>) this.n4)), (Func<int, bool>) (x => this.n4[x] >= 0 )));
+      this.x1 = Enumerable.Range(0, this.n1.Count()).Where(x => this.n1[x] >= 0).ToList();
+      this.x2 = Enumerable.Range(0, this.n2.Count()).Where(x => this.n2[x] >= 0).ToList();
+      this.x3 = Enumerable.Range(0, this.n3.Count()).Where(x => this.n3[x] >= 0).ToList();
+      this.x4 = Enumerable.Range(0, this.n4.Count()).Where(x => this.n4[x] >= 0).ToList();
       this.tableLayoutPanel4.Update();
     }
 
@@ -259,13 +255,11 @@ namespace Dalmetra
       this.mychart.Series[0].Points.Clear();
       // Values are plotted negated, so each axis label carries the real positive score. For
       // example, VCI 105 is plotted at -105 and labelled "105".
-      this.mychart.Series[0].Points.Add((double)(this.VCI * -1));
-      this.mychart.Series[0].Points.Add((double)(this.PRI * -1));
-      this.mychart.Series[0].Points.Add((double)(this.WMI * -1));
-      this.mychart.Series[0].Points.Add((double)(this.PSI * -1));
-      // The floating-point negation gives the same value as the integer form used for the other
-      // points.
-      this.mychart.Series[0].Points.Add((double)this.FSIQ * -1.0);
+      this.mychart.Series[0].Points.Add(this.VCI * -1);
+      this.mychart.Series[0].Points.Add(this.PRI * -1);
+      this.mychart.Series[0].Points.Add(this.WMI * -1);
+      this.mychart.Series[0].Points.Add(this.PSI * -1);
+      this.mychart.Series[0].Points.Add(this.FSIQ * -1);
       this.mychart.Series[0].Points[0].AxisLabel = this.VCI.ToString();
       this.mychart.Series[0].Points[1].AxisLabel = this.PRI.ToString();
       this.mychart.Series[0].Points[2].AxisLabel = this.WMI.ToString();
