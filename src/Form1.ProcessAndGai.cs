@@ -52,14 +52,14 @@ namespace Dalmetra
             double degree = comboBox5.SelectedIndex == 0 ? 0.15f : 0.05f;
             // [0] throws when no row matches. These four lookups sit outside any try, so a missing
             // exam/range row aborts the whole method before any label below is set.
-            string text = list.Where((JToken x) => (string)x["exam"] == "BD" && (float)x["therange"] == degree).Select((JToken x) => x["BDN"]).ToList()[0].ToString();
-            string text3 = list.Where((JToken x) => (string)x["exam"] == "DSF" && (float)x["therange"] == degree).Select((JToken x) => x["DSB"]).ToList()[0].ToString();
-            string text2 = list.Where((JToken x) => (string)x["exam"] == "DSF" && (float)x["therange"] == degree).Select((JToken x) => x["DSS"]).ToList()[0].ToString();
-            string text4 = list.Where((JToken x) => (string)x["exam"] == "DSB" && (float)x["therange"] == degree).Select((JToken x) => x["DSS"]).ToList()[0].ToString();
-            string text5 = "-";
-            string text6 = "-";
-            string text7 = "-";
-            string text8 = "-";
+            string bdCritical = list.Where(x => (string)x["exam"] == "BD" && (float)x["therange"] == degree).Select(x => x["BDN"]).ToList()[0].ToString();
+            string dsfDsbCritical = list.Where(x => (string)x["exam"] == "DSF" && (float)x["therange"] == degree).Select(x => x["DSB"]).ToList()[0].ToString();
+            string dsfDssCritical = list.Where(x => (string)x["exam"] == "DSF" && (float)x["therange"] == degree).Select(x => x["DSS"]).ToList()[0].ToString();
+            string dsbDssCritical = list.Where(x => (string)x["exam"] == "DSB" && (float)x["therange"] == degree).Select(x => x["DSS"]).ToList()[0].ToString();
+            string bdRate = "-";
+            string dsfDsbRate = "-";
+            string dsfDssRate = "-";
+            string dsbDssRate = "-";
             // A missing "diff" row, or a non-int value, is swallowed here, so the base-rate cell
             // keeps "-".
             try
@@ -73,13 +73,13 @@ namespace Dalmetra
                     {
                         source2 = (from x in source
                                   where (int)x["diff"] == Math.Abs(Convert.ToInt32(label655.Text))
-                                  select x).Select((JToken x) => x["BD>BDN"]);
+                                  select x).Select(x => x["BD>BDN"]);
                     }
                     else if (BD < BDN2)
                     {
                         source2 = (from x in source
                                   where (int)x["diff"] == Math.Abs(Convert.ToInt32(label655.Text))
-                                  select x).Select((JToken x) => x["BD<BDN"]);
+                                  select x).Select(x => x["BD<BDN"]);
                     }
                     else
                     {
@@ -88,7 +88,7 @@ namespace Dalmetra
                             "-"
                         };
                     }
-                    text5 = source2.ToList()[0].ToString();
+                    bdRate = source2.ToList()[0].ToString();
                 }
             }
             catch
@@ -103,13 +103,13 @@ namespace Dalmetra
                     {
                         source2 = (from x in source
                                   where (int)x["diff"] == Math.Abs(Convert.ToInt32(label656.Text))
-                                  select x).Select((JToken x) => x["DSF>DSB"]);
+                                  select x).Select(x => x["DSF>DSB"]);
                     }
                     else if (DSF2 < DSB2)
                     {
                         source2 = (from x in source
                                   where (int)x["diff"] == Math.Abs(Convert.ToInt32(label656.Text))
-                                  select x).Select((JToken x) => x["DSF<DSB"]);
+                                  select x).Select(x => x["DSF<DSB"]);
                     }
                     else
                     {
@@ -118,7 +118,7 @@ namespace Dalmetra
                             "-"
                         };
                     }
-                    text6 = source2.ToList()[0].ToString();
+                    dsfDsbRate = source2.ToList()[0].ToString();
                 }
             }
             catch
@@ -133,13 +133,13 @@ namespace Dalmetra
                     {
                         source2 = (from x in source
                                   where (int)x["diff"] == Math.Abs(Convert.ToInt32(label657.Text))
-                                  select x).Select((JToken x) => x["DSF>DSS"]);
+                                  select x).Select(x => x["DSF>DSS"]);
                     }
                     else if (DSF2 < DSS2)
                     {
                         source2 = (from x in source
                                   where (int)x["diff"] == Math.Abs(Convert.ToInt32(label657.Text))
-                                  select x).Select((JToken x) => x["DSF<DSS"]);
+                                  select x).Select(x => x["DSF<DSS"]);
                     }
                     else
                     {
@@ -148,7 +148,7 @@ namespace Dalmetra
                             "-"
                         };
                     }
-                    text7 = source2.ToList()[0].ToString();
+                    dsfDssRate = source2.ToList()[0].ToString();
                 }
             }
             catch
@@ -163,13 +163,13 @@ namespace Dalmetra
                     {
                         source2 = (from x in source
                                   where (int)x["diff"] == Math.Abs(Convert.ToInt32(label687.Text))
-                                  select x).Select((JToken x) => x["DSB>DSS"]);
+                                  select x).Select(x => x["DSB>DSS"]);
                     }
                     else if (DSB2 < DSS2)
                     {
                         source2 = (from x in source
                                   where (int)x["diff"] == Math.Abs(Convert.ToInt32(label687.Text))
-                                  select x).Select((JToken x) => x["DSB<DSS"]);
+                                  select x).Select(x => x["DSB<DSS"]);
                     }
                     else
                     {
@@ -178,31 +178,31 @@ namespace Dalmetra
                             "-"
                         };
                     }
-                    text8 = source2.ToList()[0].ToString();
+                    dsbDssRate = source2.ToList()[0].ToString();
                 }
             }
             catch
             {
             }
-            label658.Text = text;
-            label659.Text = text3;
-            label660.Text = text2;
-            label688.Text = text4;
+            label658.Text = bdCritical;
+            label659.Text = dsfDsbCritical;
+            label660.Text = dsfDssCritical;
+            label688.Text = dsbDssCritical;
             // A difference counts as significant only when its magnitude is strictly greater than
             // the threshold. A threshold equal to the difference gives "لا". A non-numeric
             // threshold string throws here and stops the remaining rows.
-            label661.Text = (Math.Abs(Convert.ToDouble(label655.Text)) > Math.Abs(Convert.ToDouble(text))) ? "نعم" : "لا";
-            canvas19.Visible = (Math.Abs(Convert.ToInt32(label655.Text)) > Math.Abs(Convert.ToDouble(text)));
-            label662.Text = (Math.Abs(Convert.ToDouble(label656.Text)) > Math.Abs(Convert.ToDouble(text3))) ? "نعم" : "لا";
-            canvas20.Visible = (Math.Abs(Convert.ToInt32(label656.Text)) > Math.Abs(Convert.ToDouble(text3)));
-            label663.Text = (Math.Abs(Convert.ToDouble(label657.Text)) > Math.Abs(Convert.ToDouble(text2))) ? "نعم" : "لا";
-            canvas21.Visible = (Math.Abs(Convert.ToInt32(label657.Text)) > Math.Abs(Convert.ToDouble(text2)));
-            label689.Text = (Math.Abs(Convert.ToDouble(label687.Text)) > Math.Abs(Convert.ToDouble(text4))) ? "نعم" : "لا";
-            canvas22.Visible = (Math.Abs(Convert.ToInt32(label687.Text)) > Math.Abs(Convert.ToDouble(text4)));
-            label664.Text = text5;
-            label665.Text = text6;
-            label666.Text = text7;
-            label690.Text = text8;
+            label661.Text = (Math.Abs(Convert.ToDouble(label655.Text)) > Math.Abs(Convert.ToDouble(bdCritical))) ? "نعم" : "لا";
+            canvas19.Visible = (Math.Abs(Convert.ToInt32(label655.Text)) > Math.Abs(Convert.ToDouble(bdCritical)));
+            label662.Text = (Math.Abs(Convert.ToDouble(label656.Text)) > Math.Abs(Convert.ToDouble(dsfDsbCritical))) ? "نعم" : "لا";
+            canvas20.Visible = (Math.Abs(Convert.ToInt32(label656.Text)) > Math.Abs(Convert.ToDouble(dsfDsbCritical)));
+            label663.Text = (Math.Abs(Convert.ToDouble(label657.Text)) > Math.Abs(Convert.ToDouble(dsfDssCritical))) ? "نعم" : "لا";
+            canvas21.Visible = (Math.Abs(Convert.ToInt32(label657.Text)) > Math.Abs(Convert.ToDouble(dsfDssCritical)));
+            label689.Text = (Math.Abs(Convert.ToDouble(label687.Text)) > Math.Abs(Convert.ToDouble(dsbDssCritical))) ? "نعم" : "لا";
+            canvas22.Visible = (Math.Abs(Convert.ToInt32(label687.Text)) > Math.Abs(Convert.ToDouble(dsbDssCritical)));
+            label664.Text = bdRate;
+            label665.Text = dsfDsbRate;
+            label666.Text = dsfDssRate;
+            label690.Text = dsbDssRate;
             // The base rate is shown bold for a significant difference and struck out otherwise.
             // This relies on the yes/no labels above being set first.
             label664.Font = ((label661.Text == "نعم") ? new Font(label664.Font, FontStyle.Bold) : new Font(label664.Font, FontStyle.Strikeout));
@@ -220,26 +220,18 @@ namespace Dalmetra
             // empty labels and 0, not the previous run's result.
             label702.Text = label703.Text = label704.Text = "";
             GAI = 0;
-            IEnumerable<JToken> enumerable = D1.ToList<JToken>();
-            IEnumerable<JToken> enumerable2 = null;
+            IEnumerable<JToken> gaiRow = null;
             try
             {
                 // Takes the first D1 row whose "totals" equals the sum of both weighted marks. The
                 // row gives gai, rank and the 90% or 95% interval chosen by comboBox13. No match
-                // makes [0] throw, and enumerable2 stays null.
-                enumerable2 = Enumerable.ToList<List<JToken>>(Enumerable.Select(Enumerable.Where(enumerable, delegate(JToken x)
+                // makes [0] throw, and gaiRow stays null.
+                gaiRow = D1.Where(x => (float)x["totals"] == weighedmark1 + weighedmark2).Select(x => new List<JToken>
                 {
-                    return (float)x["totals"] == weighedmark1 + weighedmark2;
-                }), delegate(JToken x)
-                {
-                    List<JToken> result = new List<JToken>
-					{
-						x["gai"],
-						x["rank"],
-						((comboBox13.SelectedIndex == 0) ? x["p90"] : x["p95"])
-					};
-                    return result;
-                }))[0];
+                    x["gai"],
+                    x["rank"],
+                    comboBox13.SelectedIndex == 0 ? x["p90"] : x["p95"]
+                }).ToList()[0];
             }
             catch (Exception ex)
             {
@@ -250,29 +242,23 @@ namespace Dalmetra
             }
             try
             {
-                // With enumerable2 still null after a failed lookup, this throws and is caught.
-                // The labels then stay empty and GAI stays 0.
-                List<JToken> list = enumerable2.Values().ToList();
+                // With gaiRow still null after a failed lookup, this throws and is caught. The
+                // labels then stay empty and GAI stays 0.
+                List<JToken> list = gaiRow.Values().ToList();
                 label702.Text = list[0].ToString();
                 label703.Text = list[1].ToString();
                 // The interval is stored as one "low,high" string. For example, "95,105" is shown
                 // as "95 - 105". A value without a comma shows the same number twice.
-                label704.Text = list[2].ToString().Split(new char[]
-				{
-					','
-				}).First<string>() + " - " + list[2].ToString().Split(new char[]
-				{
-					','
-				}).Last<string>();
+                label704.Text = list[2].ToString().Split(',').First() + " - " + list[2].ToString().Split(',').Last();
                 // GAI is read by fill_table9, so this method has to run first for that comparison
                 // to use the current score.
                 this.GAI = Convert.ToInt32(list[0]);
             }
-            catch (Exception ex2)
+            catch (Exception ex)
             {
                 if (enabledebug)
                 {
-                    MessageBox.Show(ex2.Message);
+                    MessageBox.Show(ex.Message);
                 }
             }
         }
@@ -286,11 +272,11 @@ namespace Dalmetra
                 // The age test is a substring match on the stored "age" text, and the level is
                 // matched as the string "0.15" or "0.05". Only the first matching FSIQ-GAI value
                 // is used below.
-                source = D2.ToList<JToken>().Where((JToken x) => x["age"].ToString().Contains(years.ToString()) && x["level"].ToString() == value).Select((JToken x) => x["FSIQ-GAI"]);
-                List<JToken> list = source.Values().ToList<JToken>();
+                source = D2.ToList().Where(x => x["age"].ToString().Contains(years.ToString()) && x["level"].ToString() == value).Select(x => x["FSIQ-GAI"]);
+                List<JToken> list = source.Values().ToList();
                 // D4 is used only when comboBox15 is at index 0 and a case is chosen in
                 // comboBox16. Otherwise D3 is used.
-                List<JToken> list2 = (comboBox16.SelectedIndex > 0 && comboBox15.SelectedIndex == 0) ? D4.ToList<JToken>() : D3.ToList<JToken>();
+                List<JToken> list2 = (comboBox16.SelectedIndex > 0 && comboBox15.SelectedIndex == 0) ? D4.ToList() : D3.ToList();
                 // Equal FSIQ and GAI fall to the "FSIQ<GAI" column.
                 string key = (FSIQ > GAI) ? "FSIQ>GAI" : "FSIQ<GAI";
                 // Bands are closed ranges on GAI. A value between bands, e.g. 119.5 or 79.5,
@@ -320,7 +306,7 @@ namespace Dalmetra
                 // [0] throws when no row has this absolute difference and type. Because every
                 // label is assigned after this line, a failed lookup leaves the whole table
                 // unchanged.
-                source = list2.Where((JToken x) => (int)x["diff"] == Math.Abs(FSIQ - GAI) && x["type"].ToString() == key2).Select((JToken x) => x[key]).ToList<JToken>()[0];
+                source = list2.Where(x => (int)x["diff"] == Math.Abs(FSIQ - GAI) && x["type"].ToString() == key2).Select(x => x[key]).ToList()[0];
                 label715.Text = FSIQ.ToString();
                 label716.Text = GAI.ToString();
                 label717.Text = (FSIQ - GAI).ToString();
