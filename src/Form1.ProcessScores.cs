@@ -235,7 +235,7 @@ namespace Dalmetra
                 var C1r = C1.ToList();
                 // The age band lookup uses only whole years.
                 float agefrom = years;
-                IEnumerable<JToken> csfas;
+                IEnumerable<JToken> degree;
                 try
                 {
                     if(tag.ToString() == "s1")
@@ -243,25 +243,25 @@ namespace Dalmetra
                         // Picks the C1 rows whose age band [agefrom, ageto] includes the examinee's
                         // age and whose BDN list holds the raw score. The last such row's degree is
                         // the scaled score.
-                        csfas = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom && x["BDN"].ToString().Split(',').Select(int.Parse).ToList().Contains(Convert.ToInt32(text))).Select(x => x["degree"]).Last();
+                        degree = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom && x["BDN"].ToString().Split(',').Select(int.Parse).ToList().Contains(Convert.ToInt32(text))).Select(x => x["degree"]).Last();
                     }
                     else if (tag.ToString() == "s2")
                     {
-                        csfas = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom && x["DSF"].ToString().Split(',').Select(int.Parse).ToList().Contains(Convert.ToInt32(text))).Select(x => x["degree"]).Last();
+                        degree = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom && x["DSF"].ToString().Split(',').Select(int.Parse).ToList().Contains(Convert.ToInt32(text))).Select(x => x["degree"]).Last();
                     }
                     else if (tag.ToString() == "s3")
                     {
-                        csfas = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom && x["DSB"].ToString().Split(',').Select(int.Parse).ToList().Contains(Convert.ToInt32(text))).Select(x => x["degree"]).Last();
+                        degree = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom && x["DSB"].ToString().Split(',').Select(int.Parse).ToList().Contains(Convert.ToInt32(text))).Select(x => x["degree"]).Last();
                     }
                     else if (tag.ToString() == "s4")
                     {
-                        csfas = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom && x["DSS"].ToString().Split(',').Select(int.Parse).ToList().Contains(Convert.ToInt32(text))).Select(x => x["degree"]).Last();
+                        degree = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom && x["DSS"].ToString().Split(',').Select(int.Parse).ToList().Contains(Convert.ToInt32(text))).Select(x => x["degree"]).Last();
                     }
                     else
                     {
                         // With an unknown tag, the degree of the first row in the age band is used,
                         // without matching the raw score.
-                        csfas = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom).Select(x => x["degree"]).ToList()[0];
+                        degree = C1r.Where(x => (float)x["agefrom"] <= agefrom && (float)x["ageto"] >= agefrom).Select(x => x["degree"]).ToList()[0];
                     }
                 }
                 catch (Exception)
@@ -274,14 +274,13 @@ namespace Dalmetra
                     return;
                 }
 
-                var result = csfas;
-                tableLayoutPanel8.GetControlFromPosition(row.Column+1, row.Row).Text = result.ToString();
+                tableLayoutPanel8.GetControlFromPosition(row.Column+1, row.Row).Text = degree.ToString();
                 // Each tag stores its scaled score both in its own field and in a fixed slot of
                 // marks3 (s1 to 0, s2 to 1, s3 to 2, s4 to 3).
-                if(tag.ToString() == "s1") { BDN2 = Convert.ToInt32(result);marks3[0] = BDN2.ToString(); }
-                else if (tag.ToString() == "s2") { DSF2 = Convert.ToInt32(result);marks3[1] = DSF2.ToString(); }
-                else if (tag.ToString() == "s3") { DSB2 = Convert.ToInt32(result);marks3[2] = DSB2.ToString(); }
-                else if (tag.ToString() == "s4") { DSS2 = Convert.ToInt32(result);marks3[3] = DSS2.ToString(); fill_table7(); }
+                if(tag.ToString() == "s1") { BDN2 = Convert.ToInt32(degree);marks3[0] = BDN2.ToString(); }
+                else if (tag.ToString() == "s2") { DSF2 = Convert.ToInt32(degree);marks3[1] = DSF2.ToString(); }
+                else if (tag.ToString() == "s3") { DSB2 = Convert.ToInt32(degree);marks3[2] = DSB2.ToString(); }
+                else if (tag.ToString() == "s4") { DSS2 = Convert.ToInt32(degree);marks3[3] = DSS2.ToString(); fill_table7(); }
             }
             else
             {
