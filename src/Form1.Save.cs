@@ -64,15 +64,15 @@ namespace Dalmetra {
                     // ToList()[0] throws.
                     if (tag.ToString() == "t1") {
                         value = (from x in marks2
-                                where x["longest"].ToString() == Sender.Text && (int)x["agefrom"] <= agefrom && ((int)(x["ageto"])) >= agefrom
+                                where x["longest"].ToString() == Sender.Text && (int)x["agefrom"] <= agefrom && (int)x["ageto"] >= agefrom
                                 select x["LDSF"]).ToList()[0];
                     } else if (tag.ToString() == "t2") {
                         value = (from x in marks2
-                                where x["longest"].ToString() == Sender.Text && (int)x["agefrom"] <= agefrom && ((int)(x["ageto"])) >= agefrom
+                                where x["longest"].ToString() == Sender.Text && (int)x["agefrom"] <= agefrom && (int)x["ageto"] >= agefrom
                                 select x["LDSB"]).ToList()[0];
                     } else if (tag.ToString() == "t3") {
                         value = (from x in marks2
-                                where x["longest"].ToString() == Sender.Text && (int)x["agefrom"] <= agefrom && ((int)(x["ageto"])) >= agefrom
+                                where x["longest"].ToString() == Sender.Text && (int)x["agefrom"] <= agefrom && (int)x["ageto"] >= agefrom
                                 select x["LDSS"]).ToList()[0];
                     } else {
                         // For non-digit-span tags, the row is matched on "theindex", and the age
@@ -180,232 +180,232 @@ namespace Dalmetra {
                 MessageBox.Show("!هذا المفحوص تم حفظه مسبقا", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
-            var OBJ = new examined();
-            OBJ.examined_name = examined_nametxt.Text;
-            OBJ.birth_date = comboBox8.Text + " / " + comboBox7.Text + " / " + comboBox11.Text;
-            OBJ.exam_date = comboBox9.Text + " / " + comboBox10.Text + " / " + comboBox12.Text;
-            OBJ.age = (int)yeartxt.Value;
-            OBJ.agemonth = (int)monthtxt.Value;
+            var examinee = new examined();
+            examinee.examined_name = examined_nametxt.Text;
+            examinee.birth_date = comboBox8.Text + " / " + comboBox7.Text + " / " + comboBox11.Text;
+            examinee.exam_date = comboBox9.Text + " / " + comboBox10.Text + " / " + comboBox12.Text;
+            examinee.age = (int)yeartxt.Value;
+            examinee.agemonth = (int)monthtxt.Value;
             // This is the day part of the age, with a 30-day borrow when the exam day is before
             // the birth day. For example, exam day 5 and birth day 20 give 5 - 20 + 30 = 15.
             if (Convert.ToInt32(comboBox12.SelectedItem) < Convert.ToInt32(comboBox11.SelectedItem)) {
-                OBJ.ageday = Convert.ToInt32(comboBox12.SelectedItem) - Convert.ToInt32(comboBox11.SelectedItem) + 30;
+                examinee.ageday = Convert.ToInt32(comboBox12.SelectedItem) - Convert.ToInt32(comboBox11.SelectedItem) + 30;
             } else {
-                OBJ.ageday = Convert.ToInt32(comboBox12.SelectedItem) - Convert.ToInt32(comboBox11.SelectedItem);
+                examinee.ageday = Convert.ToInt32(comboBox12.SelectedItem) - Convert.ToInt32(comboBox11.SelectedItem);
             }
-            OBJ.examined_job = examined_jobtxt.Text;
-            OBJ.examined_phone = examined_phonetxt.Text;
-            OBJ.examined_school = examined_schooltxt.Text;
-            OBJ.examined_Class = examined_classtxt.Text;
-            OBJ.examiner_name = examiner_nametxt.Text;
-            OBJ.examiner_phone = examiner_phonetxt.Text;
+            examinee.examined_job = examined_jobtxt.Text;
+            examinee.examined_phone = examined_phonetxt.Text;
+            examinee.examined_school = examined_schooltxt.Text;
+            examinee.examined_Class = examined_classtxt.Text;
+            examinee.examiner_name = examiner_nametxt.Text;
+            examinee.examiner_phone = examiner_phonetxt.Text;
             // marks2 captures BD..PCm as they stand before the parsing below reassigns them from
             // the text boxes. Moving this block after the parsing would make marks2 repeat marks.
             try {
-                OBJ.marks2.Add(BD.ToString());
+                examinee.marks2.Add(BD.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks2.Add(SI.ToString());
+                examinee.marks2.Add(SI.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks2.Add(DS.ToString());
+                examinee.marks2.Add(DS.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks2.Add(MR.ToString());
+                examinee.marks2.Add(MR.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks2.Add(VC.ToString());
+                examinee.marks2.Add(VC.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks2.Add(AR.ToString());
+                examinee.marks2.Add(AR.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks2.Add(SS.ToString());
+                examinee.marks2.Add(SS.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks2.Add(VP.ToString());
+                examinee.marks2.Add(VP.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks2.Add(IN.ToString());
+                examinee.marks2.Add(IN.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks2.Add(CD.ToString());
+                examinee.marks2.Add(CD.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks2.Add(LN.ToString());
+                examinee.marks2.Add(LN.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks2.Add(FW.ToString());
+                examinee.marks2.Add(FW.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks2.Add(CO.ToString());
+                examinee.marks2.Add(CO.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks2.Add(CA.ToString());
+                examinee.marks2.Add(CA.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks2.Add(PCm.ToString());
+                examinee.marks2.Add(PCm.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks4.Add(BD2.ToString());
+                examinee.marks4.Add(BD2.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks4.Add(SI2.ToString());
+                examinee.marks4.Add(SI2.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks4.Add(DS2.ToString());
+                examinee.marks4.Add(DS2.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks4.Add(MR2.ToString());
+                examinee.marks4.Add(MR2.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks4.Add(VC2.ToString());
+                examinee.marks4.Add(VC2.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks4.Add(AR2.ToString());
+                examinee.marks4.Add(AR2.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks4.Add(SS2.ToString());
+                examinee.marks4.Add(SS2.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks4.Add(VP2.ToString());
+                examinee.marks4.Add(VP2.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks4.Add(IN2.ToString());
+                examinee.marks4.Add(IN2.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks4.Add(CD2.ToString());
+                examinee.marks4.Add(CD2.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks4.Add(LN2.ToString());
+                examinee.marks4.Add(LN2.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks4.Add(FW2.ToString());
+                examinee.marks4.Add(FW2.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks4.Add(CO2.ToString());
+                examinee.marks4.Add(CO2.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks4.Add(CA2.ToString());
+                examinee.marks4.Add(CA2.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.marks4.Add(PCm2.ToString());
+                examinee.marks4.Add(PCm2.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
@@ -415,167 +415,167 @@ namespace Dalmetra {
             // at a fixed index in marks.
             try {
                 BD = Convert.ToInt32(textBox20.Text);
-                OBJ.marks.Add(BD.ToString());
+                examinee.marks.Add(BD.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 SI = Convert.ToInt32(textBox27.Text);
-                OBJ.marks.Add(SI.ToString());
+                examinee.marks.Add(SI.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 DS = Convert.ToInt32(textBox34.Text);
-                OBJ.marks.Add(DS.ToString());
+                examinee.marks.Add(DS.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 MR = Convert.ToInt32(textBox41.Text);
-                OBJ.marks.Add(MR.ToString());
+                examinee.marks.Add(MR.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 VC = Convert.ToInt32(textBox48.Text);
-                OBJ.marks.Add(VC.ToString());
+                examinee.marks.Add(VC.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 AR = Convert.ToInt32(textBox55.Text);
-                OBJ.marks.Add(AR.ToString());
+                examinee.marks.Add(AR.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 SS = Convert.ToInt32(textBox62.Text);
-                OBJ.marks.Add(SS.ToString());
+                examinee.marks.Add(SS.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 VP = Convert.ToInt32(textBox69.Text);
-                OBJ.marks.Add(VP.ToString());
+                examinee.marks.Add(VP.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 IN = Convert.ToInt32(textBox76.Text);
-                OBJ.marks.Add(IN.ToString());
+                examinee.marks.Add(IN.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 CD = Convert.ToInt32(textBox83.Text);
-                OBJ.marks.Add(CD.ToString());
+                examinee.marks.Add(CD.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 LN = Convert.ToInt32(textBox90.Text);
-                OBJ.marks.Add(LN.ToString());
+                examinee.marks.Add(LN.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 FW = Convert.ToInt32(textBox97.Text);
-                OBJ.marks.Add(FW.ToString());
+                examinee.marks.Add(FW.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 CO = Convert.ToInt32(textBox104.Text);
-                OBJ.marks.Add(CO.ToString());
+                examinee.marks.Add(CO.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 CA = Convert.ToInt32(textBox111.Text);
-                OBJ.marks.Add(CA.ToString());
+                examinee.marks.Add(CA.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 PCm = Convert.ToInt32(textBox112.Text);
-                OBJ.marks.Add(PCm.ToString());
+                examinee.marks.Add(PCm.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             // The digit-span raw scores follow the fifteen subtests, in this order: BDN, DSF, DSB,
             // DSS, LDSF, LDSB, LDSS, LLNS.
             try {
                 BDN = Convert.ToInt32(textBox135.Text);
-                OBJ.marks.Add(BDN.ToString());
+                examinee.marks.Add(BDN.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 DSF = Convert.ToInt32(textBox136.Text);
-                OBJ.marks.Add(DSF.ToString());
+                examinee.marks.Add(DSF.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 DSB = Convert.ToInt32(textBox137.Text);
-                OBJ.marks.Add(DSB.ToString());
+                examinee.marks.Add(DSB.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 DSS = Convert.ToInt32(textBox138.Text);
-                OBJ.marks.Add(DSS.ToString());
+                examinee.marks.Add(DSS.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 LDSF = Convert.ToInt32(textBox133.Text);
-                OBJ.marks.Add(LDSF.ToString());
+                examinee.marks.Add(LDSF.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 LDSB = Convert.ToInt32(textBox134.Text);
-                OBJ.marks.Add(LDSB.ToString());
+                examinee.marks.Add(LDSB.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 LDSS = Convert.ToInt32(textBox1.Text);
-                OBJ.marks.Add(LDSS.ToString());
+                examinee.marks.Add(LDSS.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
                 LLNS = Convert.ToInt32(textBox4.Text);
-                OBJ.marks.Add(LLNS.ToString());
+                examinee.marks.Add(LLNS.ToString());
             } catch {
-                OBJ.marks.Add("");
+                examinee.marks.Add("");
             }
             try {
-                OBJ.totalmarks.Add(weighedmark1.ToString());
+                examinee.totalmarks.Add(weighedmark1.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.totalmarks.Add(weighedmark2.ToString());
+                examinee.totalmarks.Add(weighedmark2.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.totalmarks.Add(weighedmark3.ToString());
+                examinee.totalmarks.Add(weighedmark3.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
                 }
             }
             try {
-                OBJ.totalmarks.Add(weighedmark4.ToString());
+                examinee.totalmarks.Add(weighedmark4.ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
@@ -584,7 +584,7 @@ namespace Dalmetra {
             // The fifth entry is the sum of the four weighted marks. The four parts come before
             // it.
             try {
-                OBJ.totalmarks.Add((weighedmark1 + weighedmark2 + weighedmark3 + weighedmark4).ToString());
+                examinee.totalmarks.Add((weighedmark1 + weighedmark2 + weighedmark3 + weighedmark4).ToString());
             } catch (Exception ex) {
                 if (enabledebug) {
                     MessageBox.Show(ex.Message);
@@ -593,7 +593,7 @@ namespace Dalmetra {
             try {
                 // marks3 is copied as-is, so its slot positions carry over into the saved record.
                 foreach (string mark in marks3) {
-                    OBJ.marks3.Add(mark.ToString());
+                    examinee.marks3.Add(mark);
                 }
             } catch (Exception ex) {
                 if (enabledebug) {
@@ -604,7 +604,7 @@ namespace Dalmetra {
             try {
                 // An empty or invalid setting string throws JsonReaderException, which starts a
                 // fresh store with ID 0.
-                json = JObject.Parse(global::Dalmetra.Properties.Settings.Default["examined"].ToString());
+                json = JObject.Parse(Properties.Settings.Default["examined"].ToString());
                 if (json == null) {
                     json = new JObject();
                 }
@@ -618,13 +618,13 @@ namespace Dalmetra {
                 }
                 // Each record is stored as a serialized JSON string under its ID, not as a nested
                 // object. Readers must parse it a second time.
-                obj.Add(ID.ToString(), JsonConvert.SerializeObject(OBJ));
+                obj.Add(ID.ToString(), JsonConvert.SerializeObject(examinee));
                 json["examined"] = obj;
             } catch (JsonReaderException) {
                 ID = 0;
                 json = new JObject();
                 var obj = new JObject();
-                obj.Add(ID.ToString(), JsonConvert.SerializeObject(OBJ));
+                obj.Add(ID.ToString(), JsonConvert.SerializeObject(examinee));
                 json["examined"] = obj;
             } catch (ArgumentException) {
                 MessageBox.Show("!هذا المفحوص تم حفظه مسبقا", "", MessageBoxButtons.OK, MessageBoxIcon.Information);
