@@ -168,8 +168,6 @@ namespace Dalmetra
 
                 var vcidb = A8.ToList();
 
-                var vcdept = (A2).ToList();
-
                 var arraydigitsspan = 0;
                 #region special part for arraydigitsspan
                 try
@@ -277,7 +275,7 @@ namespace Dalmetra
                         // Halve the gap and round up, so the gap is shared between this index and
                         // the next. Float division keeps the odd half: result 90 and marks summing
                         // to 80 give 10, then 5; a gap of 11 gives 5.5, then 6.
-                        arraydigitsspan = (int)Math.Ceiling((double)(arraydigitsspan / 2f));
+                        arraydigitsspan = (int)Math.Ceiling(arraydigitsspan / 2f);
                         nos1.Add(arraydigitsspan);
 
                         // weighedmark1 is taken from nos1 as it stands at this point.
@@ -360,7 +358,6 @@ namespace Dalmetra
 
                 var vcidb = A8.ToList();
 
-                var vcdept = (A2).ToList();
                 #region special part for cube analysis
                 try
                 {
